@@ -1,0 +1,41 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+public class ChildRangePoint : MonoBehaviour 
+{
+
+	/// <summary>
+	/// Static, so shared across all instances and kept across scene loads unless cleared.
+	/// </summary>
+	public static List<GameObject> childRangePointList = new List<GameObject>(); 
+
+
+	void Awake () 
+	{
+	childRangePointList.Add (gameObject);
+	}
+
+	// Use this for initialization
+	void Start () 
+	{
+	
+	}
+	
+	// Update is called once per frame
+	void Update () 
+	{
+	
+	}
+	void OnDisable ()
+	{
+		// Any single point being disabled empties the whole list, including the others still
+		// active.
+		childRangePointList.Clear ();
+	}
+
+	void OnDrawGizmos()
+	{
+		Gizmos.color = Color.white;
+		Gizmos.DrawSphere (transform.position, 3);
+	}
+}

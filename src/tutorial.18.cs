@@ -1,0 +1,605 @@
+using System;
+public partial class tutorial : uScriptLogic
+{
+   /// <summary>
+   /// Entry for this Compare Bool node. Every relay first counts itself against MaxRelayCallCount.
+   /// The post-increment compares the old count, so a limit of N lets exactly N relays run before
+   /// the warning branch takes over. Once the limit is hit the node's logic is skipped entirely,
+   /// not just logged.
+   /// </summary>
+   private void Relay_In_156() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         // When CheckDebugBreak returns true, execution stops here and the delegate to this same
+         // relay is handed over so it can be re-entered later. Any work placed above this check
+         // would run twice on resume, so reads and node calls must stay below it.
+         if (CheckDebugBreak("e5c1a8aa-6b69-47b2-aa59-dca6772b5457", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_156))) {
+            return;
+         }
+         // The dashing property is re-read through its Get_Refresh accessor on every pass rather
+         // than cached. The comparison therefore sees the player's state at the moment the relay
+         // fires.
+         this.logic_uScriptCon_CompareBool_Bool_156 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_155_Get_Refresh();
+         // The node must receive the fresh value before True is read on the next line. Reversing
+         // the order would test the previous pass's result.
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.In(this.logic_uScriptCon_CompareBool_Bool_156);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.True;
+         // Only the True outcome is wired. A false dashing value ends this chain silently, with no
+         // else branch and no retry.
+         if (test_0 == true) {
+            this.Relay_In_152();
+         }
+      }
+      else {
+         // Reached only when the relay budget is spent. The node's work is dropped for this pass,
+         // and the warning is the only trace of that.
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_161() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("db5d731d-af0e-4a15-90dd-9f9a15e7e658", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_161))) {
+            return;
+         }
+         // The ghostPower value is refreshed on each call, like dashing. B_161 is not refreshed
+         // here, so the threshold is whatever that field already holds.
+         this.logic_uScriptCon_CompareInt_A_161 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_162_Get_Refresh();
+         // A and B are passed as separate arguments. A is the live ghost power and B is the stored
+         // threshold.
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161.In(logic_uScriptCon_CompareInt_A_161, logic_uScriptCon_CompareInt_B_161);
+         // The test is strictly GreaterThan. A ghost power equal to B does not pass, so with B = 0
+         // a power of 0 fails and a power of 1 passes.
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161.GreaterThan;
+         if (test_0 == true) {
+            // The node has no other branch. Ghost power at or below B stops here.
+            this.Relay_In_164();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_163() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("98cead14-efc3-490e-802f-ac25a9bba0b8", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_163))) {
+            return;
+         }
+         // This Compare Bool feeds Compare Int 161, so here dashing is checked before ghost power.
+         // Path 165 to 166 checks the same two conditions in the opposite order, and both paths
+         // end at gate 164.
+         this.logic_uScriptCon_CompareBool_Bool_163 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_160_Get_Refresh();
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.In(this.logic_uScriptCon_CompareBool_Bool_163);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.True;
+         if (test_0 == true) {
+            this.Relay_In_161();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Out of gate 164. Relay_In_124 advances the tutorial first, then Relay_TurnOff_53 switches an
+   /// earlier step off. Swapping the two calls changes what is active while the next step starts.
+   /// </summary>
+   private void Relay_Out_164() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c89ce930-aaea-435a-a128-d8a945e97533", "Gate", new tutorial.ContinueExecution(this.Relay_Out_164))) {
+            return;
+         }
+         Relay_In_124();
+         Relay_TurnOff_53();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_164() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c89ce930-aaea-435a-a128-d8a945e97533", "Gate", new tutorial.ContinueExecution(this.Relay_In_164))) {
+            return;
+         }
+         // Every gate relay (In, Open, Close, Toggle) passes the same StartOpen and AutoCloseCount
+         // fields and writes IsOpen through out. Changing those fields therefore affects all four
+         // entry points of this gate.
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_164.In(logic_uScriptCon_Gate_StartOpen_164, logic_uScriptCon_Gate_AutoCloseCount_164, out logic_uScriptCon_Gate_IsOpen_164);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Open_164() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c89ce930-aaea-435a-a128-d8a945e97533", "Gate", new tutorial.ContinueExecution(this.Relay_Open_164))) {
+            return;
+         }
+         // Open, Close and Toggle each overwrite IsOpen_164 through the out argument, so after any
+         // call that field reflects the last operation.
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_164.Open(logic_uScriptCon_Gate_StartOpen_164, logic_uScriptCon_Gate_AutoCloseCount_164, out logic_uScriptCon_Gate_IsOpen_164);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Close_164() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c89ce930-aaea-435a-a128-d8a945e97533", "Gate", new tutorial.ContinueExecution(this.Relay_Close_164))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_164.Close(logic_uScriptCon_Gate_StartOpen_164, logic_uScriptCon_Gate_AutoCloseCount_164, out logic_uScriptCon_Gate_IsOpen_164);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_164() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c89ce930-aaea-435a-a128-d8a945e97533", "Gate", new tutorial.ContinueExecution(this.Relay_Toggle_164))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_164.Toggle(logic_uScriptCon_Gate_StartOpen_164, logic_uScriptCon_Gate_AutoCloseCount_164, out logic_uScriptCon_Gate_IsOpen_164);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_165() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("59ba6307-a14f-4cf7-9663-eb5a82240e1b", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_165))) {
+            return;
+         }
+         // Ghost power is checked first on this path. Only when it exceeds B_165 is dashing
+         // checked in node 166.
+         this.logic_uScriptCon_CompareInt_A_165 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_167_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.In(logic_uScriptCon_CompareInt_A_165, logic_uScriptCon_CompareInt_B_165);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_166();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_166() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("24c8c742-566f-4af8-b953-a3c60d04b809", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_166))) {
+            return;
+         }
+         this.logic_uScriptCon_CompareBool_Bool_166 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_159_Get_Refresh();
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_166.In(this.logic_uScriptCon_CompareBool_Bool_166);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_166.True;
+         if (test_0 == true) {
+            // Second entry into gate 164. The same gate instance is reached from 161 and from 166,
+            // so its open or closed state is shared across both paths.
+            this.Relay_In_164();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_169() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("d288b0f2-f6be-4ba4-bf13-5558943dd09f", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_169))) {
+            return;
+         }
+         // Compare Bool 169 is reached only after Compare Int 173 passes, so both conditions must
+         // hold before gate 172 is reached along this path.
+         this.logic_uScriptCon_CompareBool_Bool_169 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_175_Get_Refresh();
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.In(this.logic_uScriptCon_CompareBool_Bool_169);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.True;
+         if (test_0 == true) {
+            this.Relay_In_172();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_170() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("f80b9811-998d-4c7b-9708-c0081c1f5693", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_170))) {
+            return;
+         }
+         // Node 170 feeds gate 172 directly on GreaterThan, with no dashing check after it on this
+         // path.
+         this.logic_uScriptCon_CompareInt_A_170 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_171_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170.In(logic_uScriptCon_CompareInt_A_170, logic_uScriptCon_CompareInt_B_170);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_172();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Out of gate 172. Relay_In_130 runs before Relay_TurnOff_58, the same advance-then-disable
+   /// order used by gate 164.
+   /// </summary>
+   private void Relay_Out_172() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a129810b-c05d-48b2-9a31-8f172f5fd496", "Gate", new tutorial.ContinueExecution(this.Relay_Out_172))) {
+            return;
+         }
+         Relay_In_130();
+         Relay_TurnOff_58();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_172() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a129810b-c05d-48b2-9a31-8f172f5fd496", "Gate", new tutorial.ContinueExecution(this.Relay_In_172))) {
+            return;
+         }
+         // Gate 172 uses its own StartOpen, AutoCloseCount and IsOpen fields, so its state is
+         // independent of gate 164.
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_172.In(logic_uScriptCon_Gate_StartOpen_172, logic_uScriptCon_Gate_AutoCloseCount_172, out logic_uScriptCon_Gate_IsOpen_172);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Open_172() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a129810b-c05d-48b2-9a31-8f172f5fd496", "Gate", new tutorial.ContinueExecution(this.Relay_Open_172))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_172.Open(logic_uScriptCon_Gate_StartOpen_172, logic_uScriptCon_Gate_AutoCloseCount_172, out logic_uScriptCon_Gate_IsOpen_172);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Close_172() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a129810b-c05d-48b2-9a31-8f172f5fd496", "Gate", new tutorial.ContinueExecution(this.Relay_Close_172))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_172.Close(logic_uScriptCon_Gate_StartOpen_172, logic_uScriptCon_Gate_AutoCloseCount_172, out logic_uScriptCon_Gate_IsOpen_172);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_172() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a129810b-c05d-48b2-9a31-8f172f5fd496", "Gate", new tutorial.ContinueExecution(this.Relay_Toggle_172))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_172.Toggle(logic_uScriptCon_Gate_StartOpen_172, logic_uScriptCon_Gate_AutoCloseCount_172, out logic_uScriptCon_Gate_IsOpen_172);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_173() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("2f5839bc-89e5-4c4c-9fb3-588441d86fbf", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_173))) {
+            return;
+         }
+         // Only a ghost power strictly above B_173 continues to the dashing check in node 169.
+         this.logic_uScriptCon_CompareInt_A_173 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_174_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173.In(logic_uScriptCon_CompareInt_A_173, logic_uScriptCon_CompareInt_B_173);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_169();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_176() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("b41e0a79-794b-4010-8597-f03f89ecd5c4", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_176))) {
+            return;
+         }
+         // Dashing is checked here after Compare Int 177 has passed, and success enters gate 179.
+         this.logic_uScriptCon_CompareBool_Bool_176 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_182_Get_Refresh();
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.In(this.logic_uScriptCon_CompareBool_Bool_176);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.True;
+         if (test_0 == true) {
+            this.Relay_In_179();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_177() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("09d86a1a-057a-4877-816e-d3805346fa71", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_177))) {
+            return;
+         }
+         this.logic_uScriptCon_CompareInt_A_177 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_178_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177.In(logic_uScriptCon_CompareInt_A_177, logic_uScriptCon_CompareInt_B_177);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_176();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Out of gate 179. Relay_In_134 runs before Relay_TurnOff_62, keeping the same order as the
+   /// other gates.
+   /// </summary>
+   private void Relay_Out_179() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("3098d2d9-8d99-41f6-ba7b-c15cfbf8c289", "Gate", new tutorial.ContinueExecution(this.Relay_Out_179))) {
+            return;
+         }
+         Relay_In_134();
+         Relay_TurnOff_62();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_179() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("3098d2d9-8d99-41f6-ba7b-c15cfbf8c289", "Gate", new tutorial.ContinueExecution(this.Relay_In_179))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_179.In(logic_uScriptCon_Gate_StartOpen_179, logic_uScriptCon_Gate_AutoCloseCount_179, out logic_uScriptCon_Gate_IsOpen_179);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Open_179() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("3098d2d9-8d99-41f6-ba7b-c15cfbf8c289", "Gate", new tutorial.ContinueExecution(this.Relay_Open_179))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_179.Open(logic_uScriptCon_Gate_StartOpen_179, logic_uScriptCon_Gate_AutoCloseCount_179, out logic_uScriptCon_Gate_IsOpen_179);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Close_179() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("3098d2d9-8d99-41f6-ba7b-c15cfbf8c289", "Gate", new tutorial.ContinueExecution(this.Relay_Close_179))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_179.Close(logic_uScriptCon_Gate_StartOpen_179, logic_uScriptCon_Gate_AutoCloseCount_179, out logic_uScriptCon_Gate_IsOpen_179);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_179() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("3098d2d9-8d99-41f6-ba7b-c15cfbf8c289", "Gate", new tutorial.ContinueExecution(this.Relay_Toggle_179))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_179.Toggle(logic_uScriptCon_Gate_StartOpen_179, logic_uScriptCon_Gate_AutoCloseCount_179, out logic_uScriptCon_Gate_IsOpen_179);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_180() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("296b0635-50cb-4d82-9422-77d735b91421", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_180))) {
+            return;
+         }
+         // Node 180 enters gate 179 directly on GreaterThan, giving that gate a second path that
+         // skips the dashing check.
+         this.logic_uScriptCon_CompareInt_A_180 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_181_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180.In(logic_uScriptCon_CompareInt_A_180, logic_uScriptCon_CompareInt_B_180);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_179();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_183() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("69fe600e-6a5f-4bed-b741-af8e5115c55b", "Compare Bool", new tutorial.ContinueExecution(this.Relay_In_183))) {
+            return;
+         }
+         // Reached from Compare Int 187, so ghost power has already exceeded B_187 by the time
+         // dashing is read.
+         this.logic_uScriptCon_CompareBool_Bool_183 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_189_Get_Refresh();
+         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_183.In(this.logic_uScriptCon_CompareBool_Bool_183);
+         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_183.True;
+         if (test_0 == true) {
+            this.Relay_In_186();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Bool.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_184() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("9f960a6a-a880-4820-8a47-b7a8edb656c3", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_184))) {
+            return;
+         }
+         // Node 184 enters gate 186 directly on GreaterThan, a second path alongside 187 to 183.
+         this.logic_uScriptCon_CompareInt_A_184 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_185_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184.In(logic_uScriptCon_CompareInt_A_184, logic_uScriptCon_CompareInt_B_184);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_186();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Out of gate 186. Relay_In_137 advances the tutorial before Relay_TurnOff_65 disables the
+   /// earlier step.
+   /// </summary>
+   private void Relay_Out_186() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c6c758cb-5357-4b09-99b0-9eefb6e0aec8", "Gate", new tutorial.ContinueExecution(this.Relay_Out_186))) {
+            return;
+         }
+         Relay_In_137();
+         Relay_TurnOff_65();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_186() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c6c758cb-5357-4b09-99b0-9eefb6e0aec8", "Gate", new tutorial.ContinueExecution(this.Relay_In_186))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_186.In(logic_uScriptCon_Gate_StartOpen_186, logic_uScriptCon_Gate_AutoCloseCount_186, out logic_uScriptCon_Gate_IsOpen_186);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Open_186() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c6c758cb-5357-4b09-99b0-9eefb6e0aec8", "Gate", new tutorial.ContinueExecution(this.Relay_Open_186))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_186.Open(logic_uScriptCon_Gate_StartOpen_186, logic_uScriptCon_Gate_AutoCloseCount_186, out logic_uScriptCon_Gate_IsOpen_186);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Close_186() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c6c758cb-5357-4b09-99b0-9eefb6e0aec8", "Gate", new tutorial.ContinueExecution(this.Relay_Close_186))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_186.Close(logic_uScriptCon_Gate_StartOpen_186, logic_uScriptCon_Gate_AutoCloseCount_186, out logic_uScriptCon_Gate_IsOpen_186);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_186() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("c6c758cb-5357-4b09-99b0-9eefb6e0aec8", "Gate", new tutorial.ContinueExecution(this.Relay_Toggle_186))) {
+            return;
+         }
+         this.logic_uScriptCon_Gate_uScriptCon_Gate_186.Toggle(logic_uScriptCon_Gate_StartOpen_186, logic_uScriptCon_Gate_AutoCloseCount_186, out logic_uScriptCon_Gate_IsOpen_186);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Gate.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_187() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fca5bee7-771d-4de0-8494-4a594237df32", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_187))) {
+            return;
+         }
+         this.logic_uScriptCon_CompareInt_A_187 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_188_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187.In(logic_uScriptCon_CompareInt_A_187, logic_uScriptCon_CompareInt_B_187);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187.GreaterThan;
+         if (test_0 == true) {
+            this.Relay_In_183();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_RotateAroundLocal_190() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("e5a33ff7-ef62-4978-b288-8f4e3dd82afa", "UnityEngine.Transform", new tutorial.ContinueExecution(this.Relay_RotateAroundLocal_190))) {
+            return;
+         }
+         // GetComponent is called on the plugged GameObject instance each time the relay fires.
+         // Nothing is cached between calls.
+         UnityEngine.Transform component_190 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_190.GetComponent<UnityEngine.Transform>();
+         // If no Transform is returned, the rotation is skipped without any log message, and the
+         // relay still counts toward MaxRelayCallCount.
+         if (null != component_190) {
+            // Axis and angle come from fields, so the same rotation is applied on every firing.
+            // Repeated firings accumulate: three calls with an angle of 30 turn the object 90 in
+            // total around that local axis.
+            component_190.RotateAroundLocal(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_190, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_190);
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at UnityEngine.Transform.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_RotateAroundLocal_191() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("70b44028-8f67-4f6d-af22-7bff0b82034b", "UnityEngine.Transform", new tutorial.ContinueExecution(this.Relay_RotateAroundLocal_191))) {
+            return;
+         }
+         // The same lookup and null guard as node 190, applied to a separate plugged instance,
+         // axis and angle.
+         UnityEngine.Transform component_191 = method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_Instance_191.GetComponent<UnityEngine.Transform>();
+         if (null != component_191) {
+            component_191.RotateAroundLocal(method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_191, method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_191);
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at UnityEngine.Transform.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// After the debug check this relay does nothing else. Its only effect is to consume one unit of
+   /// the relay budget.
+   /// </summary>
+   private void Relay_OnOut_192() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("eb72b096-65c2-4d58-b97d-4937110dcb82", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OnOut_192))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+}
