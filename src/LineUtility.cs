@@ -82,4 +82,24 @@ public class LineUtility : MonoBehaviour {
 		
 		return true;
 	}
+	
+	/*for closing a loop*/
+	public static bool IntersectionPoint (Vector3 a, Vector3 b, Vector3 c, Vector3 d, out Vector3 point)
+	{
+		//The crossing lies a share of the way from a to b, found on the ground plane
+		Vector3 w_AB = b - a;
+		Vector3 w_CD = d - c;
+		Vector3 w_AC = c - a;
+		float l_Cross = w_AB.x * w_CD.z - w_AB.z * w_CD.x;
+		
+		//Parallel lines have no single crossing
+		if (l_Cross == 0f) {
+			point = a;
+			return false;
+		}
+		
+		point = a + w_AB * ((w_AC.x * w_CD.z - w_AC.z * w_CD.x) / l_Cross);
+		
+		return Intersecting (a, b, c, d);
+	}
 }

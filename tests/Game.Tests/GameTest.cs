@@ -1,0 +1,44 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test starts as a fresh run of the program would: the engine, the game's static state and the audio
+/// stand-in are reset, the host's scenes registered and the scene loaded.
+/// </summary>
+public abstract class GameTest
+{
+	static Dictionary<FieldInfo, object> initial;
+
+	protected static void Load(int scene)
+	{
+		Console.SetOut(TextWriter.Null);
+		Engine.Reset();
+		if (initial == null)
+		{
+			initial = new Dictionary<FieldInfo, object>();
+			foreach (Assembly assembly in new[] { typeof(LevelManager).Assembly, typeof(AudioController).Assembly })
+				foreach (Type type in assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition && !t.Name.Contains("<")))
+					foreach (FieldInfo f in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Where(f => !f.IsLiteral && !f.IsInitOnly))
+						initial[f] = f.GetValue(null);
+		}
+		foreach (KeyValuePair<FieldInfo, object> f in initial)
+			f.Key.SetValue(null, f.Value is ICollection ? Activator.CreateInstance(f.Value.GetType()) : f.Value);
+		Scenes.Register();
+		Engine.LoadLevel(scene);
+	}
+
+	protected static void Run(float seconds) { Engine.Run(seconds); }
+
+	/// <summary>Typed input, as the host reads it.</summary>
+	protected static void Do(string line) { Program.Command(line); }
+
+	protected static T Find<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
+}
