@@ -84,8 +84,79 @@ public static partial class Scenes
 		quit.AddComponent<Menu>().isQuitButton = true;
 	}
 
+	/// <summary>A box collider of the given size; its object's scale stays 1 so children keep theirs.</summary>
+	static GameObject Box(string name, Vector3 position, Vector3 size, bool trigger, Transform parent = null)
+	{
+		GameObject g = Make(name, position, parent);
+		BoxCollider box = g.AddComponent<BoxCollider>();
+		box.size = size;
+		box.isTrigger = trigger;
+		return g;
+	}
+
+	/// <summary>The village level: the ghost spawns at (0, 1, 0) on a flat ground.</summary>
 	public static void Village()
 	{
-		Make("LevelManager", Vector3.zero).AddComponent<Pause>();
+		Engine.RegisterAsset("LoopSuccessFireChange", Engine.Blank<Material>("LoopSuccessFireChange"));
+		Engine.RegisterPrefab("LoopPoints", p => p.AddComponent<Renderer>());
+
+		Box("Ground", new Vector3(0, -0.5f, 0), new Vector3(400, 1, 400), false).layer = 9;
+		Make("Player Spawn Point", new Vector3(0, 1, 0)).AddComponent<PlayerSpawnPoint>().tag = "Player Spawn Point";
+
+		GameObject player = Box("Player", new Vector3(0, 1, 0), Vector3.one * 0.5f, false);
+		player.tag = "Player";
+		player.AddComponent<Rigidbody>();
+		player.AddComponent<Renderer>();
+		PlayerControl control = player.AddComponent<PlayerControl>();
+		control.defaultMaxAcceleration = 5f;
+		control.defaultMaxSpeed = 0.3f;
+		control.absoluteMaxSpeed = 2f;
+		control.defaultDampening = 0.8f;
+		control.glideDampening = 0.9f;
+		control.fHouseBounceModifier = 0.5f;
+		player.AddComponent<Dash>();
+		player.AddComponent<Scream>();
+		player.AddComponent<PlayerFlame>();
+		player.AddComponent<PlayerSoundManager>();
+		Make("GhostLady", player.transform.position, player.transform).AddComponent<Animation>();
+		Make("Player Flame", player.transform.position, player.transform).AddComponent<ParticleEmitter>().gameObject.SetActive(false);
+		GameObject cameraPoints = Make("CameraPointsGroup", player.transform.position, player.transform);
+		GameObject cameraPoint = Make("CameraPoint", player.transform.position + new Vector3(0, -1, 1), cameraPoints.transform);
+		Make("Pivot", player.transform.position, player.transform);
+		Make("screamLine", player.transform.position);
+
+		GameObject camera = Make("Main Camera", new Vector3(0, 22, -21));
+		camera.tag = "MainCamera";
+		camera.AddComponent<Camera>();
+		camera.AddComponent<CameraWithPoints>().cameraPoints.Add(cameraPoint);
+		GameObject black = Make("Maincam_BlackPlane", camera.transform.position + Vector3.forward, camera.transform);
+		black.AddComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
+
+		GameObject manager = Make("LevelManager", Vector3.zero);
+		manager.tag = "Level Manager";
+		PowerBar bar = manager.AddComponent<PowerBar>();
+		bar.levelManager = manager.AddComponent<LevelManager>();
+		bar.barEmpty = Engine.Blank<Texture2D>("barEmpty");
+		bar.barFull = Engine.Blank<Texture2D>("barFull");
+		bar.brokenBoxIconEmpty = Engine.Blank<Texture2D>("brokenBoxIconEmpty");
+		bar.brokenBoxIconFull = Engine.Blank<Texture2D>("brokenBoxIconFull");
+		bar.fireIconEmpty = Engine.Blank<Texture2D>("fireIconEmpty");
+		bar.fireIconFull = Engine.Blank<Texture2D>("fireIconFull");
+		manager.AddComponent<Pause>();
+		manager.AddComponent<GUIText>();
+		manager.AddComponent<BadgeManager>();
+		manager.AddComponent<EventMusicHandler>();
+		manager.AddComponent<MainLevelQuitHandler>();
+		GameObject research = Make("Research", Vector3.zero);
+		research.AddComponent<LevelDesignResearch>();
+		research.AddComponent<PlayerPathGenerator>();
+
+		Box("Torch", new Vector3(30, 1, 0), Vector3.one * 2, true).AddComponent<Torch>();
+		Box("Crate", new Vector3(30, 1, 20), Vector3.one * 2, false).AddComponent<CrateScript>();
+		Box("ThruZone", new Vector3(60, 1, 0), new Vector3(4, 4, 12), true).AddComponent<Thru_Script>();
+		Box("GoThruWall", new Vector3(60, 1, 0), new Vector3(4, 4, 1), false).tag = "GoThru";
+		Make("DashOnOff", new Vector3(60, 0, 0));
+		Box("SolidZone", new Vector3(60, 1, 30), new Vector3(4, 4, 12), true).AddComponent<Solid_Script>();
+		Box("SolidWall", new Vector3(60, 1, 30), new Vector3(4, 4, 1), false).tag = "Solid";
 	}
 }

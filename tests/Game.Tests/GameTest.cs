@@ -11,7 +11,8 @@ using Xunit;
 
 /// <summary>
 /// Each test starts as a fresh run of the program would: the engine, the game's static state and the audio
-/// stand-in are reset, the host's scenes registered and the scene loaded.
+/// stand-in are reset, the host's scenes registered, the files that an earlier scene wrote removed, and the
+/// scene loaded.
 /// </summary>
 public abstract class GameTest
 {
@@ -32,6 +33,7 @@ public abstract class GameTest
 		foreach (KeyValuePair<FieldInfo, object> f in initial)
 			f.Key.SetValue(null, f.Value is ICollection ? Activator.CreateInstance(f.Value.GetType()) : f.Value);
 		Scenes.Register();
+		foreach (string written in Directory.GetFiles(Application.dataPath + "/Resources", "PlayerPosList*.txt").Where(f => !f.EndsWith("PlayerPosList.txt"))) File.Delete(written);
 		Engine.LoadLevel(scene);
 	}
 
