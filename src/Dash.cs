@@ -105,6 +105,11 @@ public class Dash : MonoBehaviour
                 dashCount = 0;
                 levelManager.GetComponent<LevelManager>().ScareTestEventInitialize(LevelManager.ScareTypes.dash);
             }
+            else
+            {
+                // A refused dash frees PlayerControl's flag, so Dash can be pressed again.
+                playerControl.dashing = false;
+            }
         }
     }
 

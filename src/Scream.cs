@@ -127,6 +127,11 @@ public class Scream : MonoBehaviour
 
                 screamCoolDownCount = screamCoolDownMaxTimer;
             }
+            else
+            {
+                // A refused scream frees PlayerControl's flag, so Scream can be pressed again.
+                player.GetComponent<PlayerControl>().screaming = false;
+            }
         }
 
 		else

@@ -85,14 +85,21 @@ public class GhostTests : GameTest
 	}
 
 	[Fact]
-	public void DashCostsPowerByLevelSpeedsTheGhostForTheLevelsTimeAndIsRefusedWithoutPower()
+	public void DashCostsPowerByLevelSpeedsTheGhostForTheLevelsTimeAndWithoutPowerItAndScreamAreRefusedUntilThereIsPower()
 	{
-		Village(10);
+		Village(2);
 		Dash dash = player.GetComponent<Dash>();
 		int before = level.ghostPower;
 		Do("Dash");
+		Do("Scream");
 		Assert.Equal(before, level.ghostPower);
 		Assert.False(dash.dashing);
+		Assert.False(player.GetComponent<Scream>().IsScreaming());
+		Do("R");
+		Do("Dash");
+		Do("Scream");
+		Assert.True(dash.dashing);
+		Assert.True(player.GetComponent<Scream>().IsScreaming());
 
 		foreach (int[] levelCost in new[] { new[] { 200, 20, 2 }, new[] { 400, 40, 3 }, new[] { 700, 60, 4 } })
 		{
