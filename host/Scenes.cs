@@ -109,9 +109,9 @@ public static partial class Scenes
 		player.AddComponent<Renderer>();
 		PlayerControl control = player.AddComponent<PlayerControl>();
 		control.defaultMaxAcceleration = 5f;
-		control.defaultMaxSpeed = 0.3f;
+		control.defaultMaxSpeed = 0.5f;
 		control.absoluteMaxSpeed = 2f;
-		control.defaultDampening = 0.8f;
+		control.defaultDampening = 0.875f;
 		control.glideDampening = 0.9f;
 		control.fHouseBounceModifier = 0.5f;
 		player.AddComponent<Dash>();

@@ -191,9 +191,9 @@ public class GhostTests : GameTest
 	{
 		Village(200);
 		GameObject crate = GameObject.Find("Crate");
-		Put(new Vector3(20, 1, 20));
+		Put(new Vector3(26, 1, 20));
 		Do("Horizontal=1");
-		Run(1.5f);
+		Run(1f);
 		Assert.True(crate.active);
 		Assert.True(player.transform.position.x < 29f);
 		Do("Horizontal=0");
