@@ -158,5 +158,81 @@ public static partial class Scenes
 		Make("DashOnOff", new Vector3(60, 0, 0));
 		Box("SolidZone", new Vector3(60, 1, 30), new Vector3(4, 4, 12), true).AddComponent<Solid_Script>();
 		Box("SolidWall", new Vector3(60, 1, 30), new Vector3(4, 4, 1), false).tag = "Solid";
+
+		Engine.RegisterPrefab("Gentleman", v => Villager(v, false));
+		Engine.RegisterPrefab("Lady", v => Villager(v, true));
+		Engine.RegisterPrefab("Collectible", c => c.AddComponent<Collectible>());
+		Engine.RegisterPrefab("exorcist_collectible", c => c.AddComponent<exorcistCollect>());
+		Engine.RegisterPrefab("ExorcistCastingParticles", c => c.AddComponent<ParticleEmitter>());
+		Make("SafePoint_01", new Vector3(50, 1, -90)).AddComponent<SafePoint>();
+		Make("SafePoint_02", new Vector3(110, 1, 20)).AddComponent<SafePoint>();
+		Make("FleePoint_01", new Vector3(0, 1, -60)).AddComponent<FleePoint>();
+		Make("FleePoint_02", new Vector3(100, 1, -40)).AddComponent<FleePoint>();
+		Make("FleePoint_03", new Vector3(-30, 1, 90)).AddComponent<FleePoint>();
+		Make("ChildRangePoint", new Vector3(-30, 1, 60)).AddComponent<ChildRangePoint>();
+		Make("ExorcistRangePoint", new Vector3(70, 1, -70)).AddComponent<ExorcistRangePoint>();
+		House("House_01", new Vector3(30, 2, -40));
+		House("House_02", new Vector3(70, 2, -40));
+
+		GameObject child = Box("Child", new Vector3(-30, 1, 60), Vector3.one, true);
+		child.AddComponent<ChildAI>();
+		Make("childRig", child.transform.position, child.transform).AddComponent<Animation>();
+		GameObject dog = Box("Dog", new Vector3(130, 1, 100), Vector3.one, true, Make("LeashPost", new Vector3(130, 1, 100)).transform);
+		dog.transform.parent.gameObject.AddComponent<LeashPoint>();
+		dog.AddComponent<DogAI>();
+		Make("Fenmenix_animations", dog.transform.position, dog.transform).AddComponent<Animation>();
+		GameObject exorcist = Make("Exorcist", new Vector3(70, 1, -70));
+		exorcist.AddComponent<ExorcistAI>();
+		Make("Exorcist_Animations", exorcist.transform.position, exorcist.transform).AddComponent<Animation>();
+		Make("Area of Effect Sphere", exorcist.transform.position, exorcist.transform).AddComponent<Renderer>();
+
+		Make("Gravestone_01", new Vector3(20, 1, 60)).AddComponent<GravestoneLoops>();
+		Make("Gravestone_02", new Vector3(26, 1, 60)).AddComponent<GravestoneLoops>();
+		Make("Bush", new Vector3(23, 1, 66)).AddComponent<GenericInLoopCheck>();
+		camera.AddComponent<CameraController>();
+		Make("Emoticon_01", new Vector3(0, 3, 5)).tag = "Emoticons";
+		Make("Emoticon_02", new Vector3(0, 3, -30)).tag = "Emoticons";
+
+	}
+
+	/// <summary>A house with a solid body, a larger trigger around it, its villagers' door and its chimney smoke.</summary>
+	static void House(string name, Vector3 position)
+	{
+		GameObject house = Box(name, position, new Vector3(6, 4, 6), false);
+		house.tag = "House";
+		BoxCollider yard = house.AddComponent<BoxCollider>();
+		yard.size = new Vector3(10, 4, 10);
+		yard.isTrigger = true;
+		house.AddComponent<HouseCollision>();
+		Make("Spawn Point", position + new Vector3(0, -1, 4), house.transform);
+		GameObject smoke = Make("Smoke", position + Vector3.up * 3, house.transform);
+		smoke.AddComponent<SmokeActivation>().particles = smoke.AddComponent<ParticleEmitter>();
+	}
+
+	/// <summary>A villager as a house spawns it: its renderer, AI, agent and GUI are off until it is let out.</summary>
+	static void Villager(GameObject villager, bool lady)
+	{
+		villager.tag = "Villager";
+		villager.AddComponent<BoxCollider>().isTrigger = true;
+		villager.AddComponent<Rigidbody>();
+		villager.AddComponent<VillagerAI>().enabled = false;
+		villager.GetComponent<NavMeshAgent>().enabled = false;
+		VillagerState state = villager.AddComponent<VillagerState>();
+		villager.AddComponent<Flame>();
+		if (lady) villager.AddComponent<LadySoundManager>();
+		else villager.AddComponent<GentSoundManager>();
+		GameObject model = Make("default", Vector3.zero, villager.transform);
+		model.AddComponent<Animation>();
+		model.AddComponent<Renderer>().enabled = false;
+		Make("FireFab", Vector3.up, villager.transform).AddComponent<ParticleEmitter>().gameObject.SetActive(false);
+		state.villagerGUI = Make("VillagerGUI", Vector3.up * 3, villager.transform);
+		VillagerGUI emoticons = state.villagerGUI.AddComponent<VillagerGUI>();
+		emoticons.villager = villager;
+		emoticons.idleEmotMat.Add(Engine.Blank<Material>("idleEmoticon"));
+		emoticons.terrifiedEmotMat.Add(Engine.Blank<Material>("fleeingEmoticon"));
+		emoticons.terrifiedEmotMat.Add(Engine.Blank<Material>("scaredEmoticon"));
+		emoticons.faintEmotMat = Engine.Blank<Material>("faintEmoticon");
+		Make("EmoticonPlane", Vector3.up * 3, state.villagerGUI.transform).AddComponent<Renderer>();
+		state.villagerGUI.SetActive(false);
 	}
 }

@@ -17,6 +17,8 @@ public class Dash : MonoBehaviour
 	GameObject levelManager;
     PlayerControl playerControl;
 
+    public float dashScareRange = 10;
+
     public float dashLevel2min = 300;
     public float dashLevel3min = 600;
 
@@ -104,6 +106,9 @@ public class Dash : MonoBehaviour
                 // The timer resets on each accepted dash.
                 dashCount = 0;
                 levelManager.GetComponent<LevelManager>().ScareTestEventInitialize(LevelManager.ScareTypes.dash);
+                // Villagers test a dash scare against where the ghost dashed and how far the dash reaches.
+                LevelManager.scareLocation = player.transform.position;
+                LevelManager.scareRange = dashScareRange;
             }
             else
             {

@@ -445,6 +445,8 @@ public class VillagerAI : Unit
     {
         villagerModel.animation.CrossFade("faint");
 
+        FearState = 4; // Interview Object
+
         while (currentBehaviour == VillagerBehaviour.faint)
         {
             agent.Stop();
