@@ -94,7 +94,7 @@ public static partial class Scenes
 		return g;
 	}
 
-	/// <summary>The village level: the ghost spawns at (0, 1, 0) on a flat ground.</summary>
+	/// <summary>The village level: the ghost spawns at (0, 1, 0) on a flat ground; the tutorial lies west of it.</summary>
 	public static void Village()
 	{
 		Engine.RegisterAsset("LoopSuccessFireChange", Engine.Blank<Material>("LoopSuccessFireChange"));
@@ -193,6 +193,7 @@ public static partial class Scenes
 		Make("Emoticon_01", new Vector3(0, 3, 5)).tag = "Emoticons";
 		Make("Emoticon_02", new Vector3(0, 3, -30)).tag = "Emoticons";
 
+		TutorialObjects();
 	}
 
 	/// <summary>A house with a solid body, a larger trigger around it, its villagers' door and its chimney smoke.</summary>

@@ -765,7 +765,7 @@ public partial class tutorial : uScriptLogic
     
     /// <summary>
     /// Trigger relays have no relayCallCount guard, so they are never skipped by the recursion
-    /// limit. They only record the object that touched the trigger.
+    /// limit. This one only records the object that touched the trigger.
     /// </summary>
     private void Relay_OnEnterTrigger_44()
     {
@@ -803,5 +803,626 @@ public partial class tutorial : uScriptLogic
         }
     }
     
+    /// <summary>
+    /// Stay events are what start TutorialPrompt_03: the player check in compare 48 runs while
+    /// something is inside, and that compare switches the trigger off once it matches.
+    /// </summary>
+    private void Relay_WhileInsideTrigger_44()
+    {
+        if (CheckDebugBreak("7214abb7-93ca-413f-9e7a-0708fddf9576", "Trigger Events", Relay_WhileInsideTrigger_44))
+        {
+            return;
+        }
+        this.local_Player_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_44;
+        if (this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+        {
+            this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
+        }
+        Relay_In_48();
+    }
     
+    /// <summary>
+    /// Only ToggleOut of node 45 goes on: it starts delay 46, which turns the VillageLoop hint off.
+    /// </summary>
+    private void Relay_OnOut_45()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("2e28daad-80ca-409b-aeac-6a798d7672e1", "Toggle Component", Relay_OnOut_45))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_45()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("2e28daad-80ca-409b-aeac-6a798d7672e1", "Toggle Component", Relay_OffOut_45))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_45()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("2e28daad-80ca-409b-aeac-6a798d7672e1", "Toggle Component", Relay_ToggleOut_45))
+            {
+                return;
+            }
+            Relay_In_46();
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_45()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("2e28daad-80ca-409b-aeac-6a798d7672e1", "Toggle Component", Relay_TurnOff_45))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_45.TurnOff(logic_uScriptAct_ToggleComponent_Target_45, logic_uScriptAct_ToggleComponent_ComponentName_45);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_Toggle_45()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("2e28daad-80ca-409b-aeac-6a798d7672e1", "Toggle Component", Relay_Toggle_45))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_45.Toggle(logic_uScriptAct_ToggleComponent_Target_45, logic_uScriptAct_ToggleComponent_ComponentName_45);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_In_46()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("4e2aad40-aba8-48b1-b3ac-d9848e08ef6c", "Delay", Relay_In_46))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Delay_uScriptAct_Delay_46.In(logic_uScriptAct_Delay_Duration_46);
+            this.logic_uScriptAct_Delay_DrivenDelay_46 = true;
+            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_46.AfterDelay;
+            if (logicOut == true)
+            {
+                Relay_TurnOff_45();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_DrivenDelay_46()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            this.logic_uScriptAct_Delay_DrivenDelay_46 = this.logic_uScriptAct_Delay_uScriptAct_Delay_46.DrivenDelay();
+            if (this.logic_uScriptAct_Delay_DrivenDelay_46 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_46.AfterDelay == true)
+            {
+                Relay_TurnOff_45();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// Compare node for TutorialPrompt_03 (trigger 44), reached from its stay events.
+    /// </summary>
+    private void Relay_In_48()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("aae74e4d-c996-4730-b7e5-75474793a26e", "Compare GameObjects", Relay_In_48))
+            {
+                return;
+            }
+            if (this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            {
+                this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
+            }
+            this.logic_uScriptCon_CompareGameObjects_A_48 = this.local_Player_UnityEngine_GameObject;
+            this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48.In(logic_uScriptCon_CompareGameObjects_A_48, logic_uScriptCon_CompareGameObjects_B_48, logic_uScriptCon_CompareGameObjects_CompareByTag_48, logic_uScriptCon_CompareGameObjects_CompareByName_48, logic_uScriptCon_CompareGameObjects_ReportNull_48);
+            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48.Same;
+            // On a match the VillageLoop hint is toggled and TutorialPrompt_03 switches itself off, so
+            // the stay events that call this relay stop after the first match.
+            if (logicOut == true)
+            {
+                Relay_Toggle_45();
+                Relay_TurnOff_49();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Compare GameObjects" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// The outputs of toggle node 49 are not wired.
+    /// </summary>
+    private void Relay_OnOut_49()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("787e5a07-4ac2-42cb-bbef-d2890300ff46", "Toggle", Relay_OnOut_49))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_49()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("787e5a07-4ac2-42cb-bbef-d2890300ff46", "Toggle", Relay_OffOut_49))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_49()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("787e5a07-4ac2-42cb-bbef-d2890300ff46", "Toggle", Relay_ToggleOut_49))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_49()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("787e5a07-4ac2-42cb-bbef-d2890300ff46", "Toggle", Relay_TurnOff_49))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Toggle_uScriptAct_Toggle_49.TurnOff(logic_uScriptAct_Toggle_Target_49, logic_uScriptAct_Toggle_IgnoreChildren_49);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OnOut_50()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("55e362f9-6646-4bfb-a3f9-1c25295ab82d", "Toggle", Relay_OnOut_50))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_50()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("55e362f9-6646-4bfb-a3f9-1c25295ab82d", "Toggle", Relay_OffOut_50))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_50()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("55e362f9-6646-4bfb-a3f9-1c25295ab82d", "Toggle", Relay_ToggleOut_50))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_50()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("55e362f9-6646-4bfb-a3f9-1c25295ab82d", "Toggle", Relay_TurnOff_50))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Toggle_uScriptAct_Toggle_50.TurnOff(logic_uScriptAct_Toggle_Target_50, logic_uScriptAct_Toggle_IgnoreChildren_50);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OnOut_53()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("a6b89a32-726d-4c53-b471-b806f1ed2fb7", "Toggle", Relay_OnOut_53))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_53()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("a6b89a32-726d-4c53-b471-b806f1ed2fb7", "Toggle", Relay_OffOut_53))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_53()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("a6b89a32-726d-4c53-b471-b806f1ed2fb7", "Toggle", Relay_ToggleOut_53))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_53()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("a6b89a32-726d-4c53-b471-b806f1ed2fb7", "Toggle", Relay_TurnOff_53))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Toggle_uScriptAct_Toggle_53.TurnOff(logic_uScriptAct_Toggle_Target_53, logic_uScriptAct_Toggle_IgnoreChildren_53);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// ToggleOut of node 54 starts delay 55, which turns the VillageBell hint off again.
+    /// </summary>
+    private void Relay_OnOut_54()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("904973c6-dc21-4c37-9b4d-ea10146d4df0", "Toggle Component", Relay_OnOut_54))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_54()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("904973c6-dc21-4c37-9b4d-ea10146d4df0", "Toggle Component", Relay_OffOut_54))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_54()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("904973c6-dc21-4c37-9b4d-ea10146d4df0", "Toggle Component", Relay_ToggleOut_54))
+            {
+                return;
+            }
+            Relay_In_55();
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_54()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("904973c6-dc21-4c37-9b4d-ea10146d4df0", "Toggle Component", Relay_TurnOff_54))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_54.TurnOff(logic_uScriptAct_ToggleComponent_Target_54, logic_uScriptAct_ToggleComponent_ComponentName_54);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_Toggle_54()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("904973c6-dc21-4c37-9b4d-ea10146d4df0", "Toggle Component", Relay_Toggle_54))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_54.Toggle(logic_uScriptAct_ToggleComponent_Target_54, logic_uScriptAct_ToggleComponent_ComponentName_54);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_In_55()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("72f2c7ef-cfdf-4daa-8301-9587cdc36c35", "Delay", Relay_In_55))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Delay_uScriptAct_Delay_55.In(logic_uScriptAct_Delay_Duration_55);
+            this.logic_uScriptAct_Delay_DrivenDelay_55 = true;
+            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_55.AfterDelay;
+            if (logicOut == true)
+            {
+                Relay_TurnOff_54();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_DrivenDelay_55()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            this.logic_uScriptAct_Delay_DrivenDelay_55 = this.logic_uScriptAct_Delay_uScriptAct_Delay_55.DrivenDelay();
+            if (this.logic_uScriptAct_Delay_DrivenDelay_55 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_55.AfterDelay == true)
+            {
+                Relay_TurnOff_54();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    /// <summary>
+    /// ToggleOut of node 56 starts delay 57, which turns the VillageExorcist hint off again.
+    /// </summary>
+    private void Relay_OnOut_56()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("8fb81a2f-b43e-4d58-987b-ceba26b42d71", "Toggle Component", Relay_OnOut_56))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_56()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("8fb81a2f-b43e-4d58-987b-ceba26b42d71", "Toggle Component", Relay_OffOut_56))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_ToggleOut_56()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("8fb81a2f-b43e-4d58-987b-ceba26b42d71", "Toggle Component", Relay_ToggleOut_56))
+            {
+                return;
+            }
+            Relay_In_57();
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_TurnOff_56()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("8fb81a2f-b43e-4d58-987b-ceba26b42d71", "Toggle Component", Relay_TurnOff_56))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_56.TurnOff(logic_uScriptAct_ToggleComponent_Target_56, logic_uScriptAct_ToggleComponent_ComponentName_56);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_Toggle_56()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("8fb81a2f-b43e-4d58-987b-ceba26b42d71", "Toggle Component", Relay_Toggle_56))
+            {
+                return;
+            }
+            this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_56.Toggle(logic_uScriptAct_ToggleComponent_Target_56, logic_uScriptAct_ToggleComponent_ComponentName_56);
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle Component" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_In_57()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("22da8274-712f-4395-87d4-622864cd9289", "Delay", Relay_In_57))
+            {
+                return;
+            }
+            this.logic_uScriptAct_Delay_uScriptAct_Delay_57.In(logic_uScriptAct_Delay_Duration_57);
+            this.logic_uScriptAct_Delay_DrivenDelay_57 = true;
+            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay;
+            if (logicOut == true)
+            {
+                Relay_TurnOff_56();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_DrivenDelay_57()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            this.logic_uScriptAct_Delay_DrivenDelay_57 = this.logic_uScriptAct_Delay_uScriptAct_Delay_57.DrivenDelay();
+            if (this.logic_uScriptAct_Delay_DrivenDelay_57 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay == true)
+            {
+                Relay_TurnOff_56();
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Delay" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OnOut_58()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("4d451c00-04b9-4187-a989-66963eab14c1", "Toggle", Relay_OnOut_58))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
+    
+    private void Relay_OffOut_58()
+    {
+        if (this.relayCallCount++ < MaxRelayCallCount)
+        {
+            if (CheckDebugBreak("4d451c00-04b9-4187-a989-66963eab14c1", "Toggle", Relay_OffOut_58))
+            {
+                return;
+            }
+        }
+        else
+        {
+            uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at " + "Toggle" + ".  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+        }
+    }
 }

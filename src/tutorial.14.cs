@@ -1,5 +1,4 @@
 using System;
-using Photon;
 using UnityEngine;
 
 	public partial class tutorial : uScriptLogic

@@ -602,4 +602,885 @@ public partial class tutorial : uScriptLogic
          uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
       }
    }
+   
+   private void Relay_OffOut_192() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("eb72b096-65c2-4d58-b97d-4937110dcb82", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OffOut_192))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// ToggleOut of node 192 starts delay 193, which turns the VillageLoop hint off again.
+   /// </summary>
+   private void Relay_ToggleOut_192() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("eb72b096-65c2-4d58-b97d-4937110dcb82", "Toggle Component", new tutorial.ContinueExecution(this.Relay_ToggleOut_192))) {
+            return;
+         }
+         this.Relay_In_193();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_192() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("eb72b096-65c2-4d58-b97d-4937110dcb82", "Toggle Component", new tutorial.ContinueExecution(this.Relay_TurnOff_192))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_192.TurnOff(logic_uScriptAct_ToggleComponent_Target_192, logic_uScriptAct_ToggleComponent_ComponentName_192);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_192() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("eb72b096-65c2-4d58-b97d-4937110dcb82", "Toggle Component", new tutorial.ContinueExecution(this.Relay_Toggle_192))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_192.Toggle(logic_uScriptAct_ToggleComponent_Target_192, logic_uScriptAct_ToggleComponent_ComponentName_192);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_193() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("90836f29-7df7-40d4-9aa4-44e70710f459", "Delay", new tutorial.ContinueExecution(this.Relay_In_193))) {
+            return;
+         }
+         this.logic_uScriptAct_Delay_uScriptAct_Delay_193.In(logic_uScriptAct_Delay_Duration_193);
+         this.logic_uScriptAct_Delay_DrivenDelay_193 = true;
+         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay;
+         if (test_0 == true) {
+            this.Relay_TurnOff_192();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_DrivenDelay_193() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         this.logic_uScriptAct_Delay_DrivenDelay_193 = this.logic_uScriptAct_Delay_uScriptAct_Delay_193.DrivenDelay();
+         if (this.logic_uScriptAct_Delay_DrivenDelay_193 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay == true) {
+            this.Relay_TurnOff_192();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Plays the AudioSource on CemetaryEntrance_01. The clip input is never assigned, so the node
+   /// plays the clip that the source already holds.
+   /// </summary>
+   private void Relay_Play_194() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("f259e9d2-67ab-4186-9173-485844d5cdee", "Play AudioSource", new tutorial.ContinueExecution(this.Relay_Play_194))) {
+            return;
+         }
+         this.logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_194.Play(logic_uScriptAct_PlayAudioSource_target_194, logic_uScriptAct_PlayAudioSource_audioClip_194);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Play AudioSource.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// When the cemetery gate sound has finished, the VillageLoop hint (192) is shown for the way into
+   /// the village.
+   /// </summary>
+   private void Relay_Finished_194() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("f259e9d2-67ab-4186-9173-485844d5cdee", "Play AudioSource", new tutorial.ContinueExecution(this.Relay_Finished_194))) {
+            return;
+         }
+         this.Relay_Toggle_192();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Play AudioSource.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// The outputs of toggle node 196 are not wired.
+   /// </summary>
+   private void Relay_OnOut_196() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("271cc62e-2882-4e8d-b6ed-a4ba72346af8", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_196))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_196() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("271cc62e-2882-4e8d-b6ed-a4ba72346af8", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_196))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_196() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("271cc62e-2882-4e8d-b6ed-a4ba72346af8", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_196))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_196() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("271cc62e-2882-4e8d-b6ed-a4ba72346af8", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOff_196))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_196.TurnOff(logic_uScriptAct_Toggle_Target_196, logic_uScriptAct_Toggle_IgnoreChildren_196);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Polled every frame by Global Update 201. While the scare count stands at 20 the VillageHouse
+   /// hint is kept on; each TurnOn restarts delay 200, so the hint goes 5 seconds after the count
+   /// moves on.
+   /// </summary>
+   private void Relay_In_198() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("630fad46-15a5-4b81-b8a7-6ff4ca84f941", "Compare Int", new tutorial.ContinueExecution(this.Relay_In_198))) {
+            return;
+         }
+         this.logic_uScriptCon_CompareInt_A_198 = this.property_scareEventCount_Detox_ScriptEditor_Parameter_scareEventCount_197_Get_Refresh();
+         this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.In(logic_uScriptCon_CompareInt_A_198, logic_uScriptCon_CompareInt_B_198);
+         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.EqualTo;
+         if (test_0 == true) {
+            this.Relay_TurnOn_199();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare Int.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_199() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0ce7842c-a503-450a-9209-d02dcbc996f3", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OnOut_199))) {
+            return;
+         }
+         this.Relay_In_200();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_199() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0ce7842c-a503-450a-9209-d02dcbc996f3", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OffOut_199))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_199() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0ce7842c-a503-450a-9209-d02dcbc996f3", "Toggle Component", new tutorial.ContinueExecution(this.Relay_ToggleOut_199))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOn_199() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0ce7842c-a503-450a-9209-d02dcbc996f3", "Toggle Component", new tutorial.ContinueExecution(this.Relay_TurnOn_199))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_199.TurnOn(logic_uScriptAct_ToggleComponent_Target_199, logic_uScriptAct_ToggleComponent_ComponentName_199);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_199() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0ce7842c-a503-450a-9209-d02dcbc996f3", "Toggle Component", new tutorial.ContinueExecution(this.Relay_TurnOff_199))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_199.TurnOff(logic_uScriptAct_ToggleComponent_Target_199, logic_uScriptAct_ToggleComponent_ComponentName_199);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_200() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fd8cac3d-fcc9-4c0b-9f12-65c9f9b4823d", "Delay", new tutorial.ContinueExecution(this.Relay_In_200))) {
+            return;
+         }
+         this.logic_uScriptAct_Delay_uScriptAct_Delay_200.In(logic_uScriptAct_Delay_Duration_200);
+         this.logic_uScriptAct_Delay_DrivenDelay_200 = true;
+         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_200.AfterDelay;
+         if (test_0 == true) {
+            this.Relay_TurnOff_199();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_DrivenDelay_200() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         this.logic_uScriptAct_Delay_DrivenDelay_200 = this.logic_uScriptAct_Delay_uScriptAct_Delay_200.DrivenDelay();
+         if (this.logic_uScriptAct_Delay_DrivenDelay_200 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_200.AfterDelay == true) {
+            this.Relay_TurnOff_199();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Each frame: keeps the rope points attached to the necks (202, 203) and checks the scare count
+   /// (198).
+   /// </summary>
+   private void Relay_OnUpdate_201() {
+      if (CheckDebugBreak("3e8fc261-2aa5-45bd-b167-30d75be569d8", "Global Update", new tutorial.ContinueExecution(this.Relay_OnUpdate_201))) {
+         return;
+      }
+      Relay_In_202();
+      Relay_In_203();
+      Relay_In_198();
+   }
+   
+   private void Relay_OnLateUpdate_201() {
+      if (CheckDebugBreak("3e8fc261-2aa5-45bd-b167-30d75be569d8", "Global Update", new tutorial.ContinueExecution(this.Relay_OnLateUpdate_201))) {
+         return;
+      }
+   }
+   
+   private void Relay_OnFixedUpdate_201() {
+      if (CheckDebugBreak("3e8fc261-2aa5-45bd-b167-30d75be569d8", "Global Update", new tutorial.ContinueExecution(this.Relay_OnFixedUpdate_201))) {
+         return;
+      }
+   }
+   
+   private void Relay_In_202() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("1babe822-ccdf-43b7-a243-f1d02ca6c73a", "Attach To GameObject", new tutorial.ContinueExecution(this.Relay_In_202))) {
+            return;
+         }
+         this.logic_uScriptAct_AttachToGameObject_uScriptAct_AttachToGameObject_202.In(logic_uScriptAct_AttachToGameObject_Target_202, logic_uScriptAct_AttachToGameObject_Attachment_202, logic_uScriptAct_AttachToGameObject_UseRelativeOffset_202, logic_uScriptAct_AttachToGameObject_RelativeOffset_202, logic_uScriptAct_AttachToGameObject_UseRelativeRotation_202, logic_uScriptAct_AttachToGameObject_RelativeRotation_202);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Attach To GameObject.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_In_203() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0136eabd-0456-4d1a-88e0-4e142a9d5ad2", "Attach To GameObject", new tutorial.ContinueExecution(this.Relay_In_203))) {
+            return;
+         }
+         this.logic_uScriptAct_AttachToGameObject_uScriptAct_AttachToGameObject_203.In(logic_uScriptAct_AttachToGameObject_Target_203, logic_uScriptAct_AttachToGameObject_Attachment_203, logic_uScriptAct_AttachToGameObject_UseRelativeOffset_203, logic_uScriptAct_AttachToGameObject_RelativeOffset_203, logic_uScriptAct_AttachToGameObject_UseRelativeRotation_203, logic_uScriptAct_AttachToGameObject_RelativeRotation_203);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Attach To GameObject.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Only ToggleOut of node 205 goes on. Once ExorcistCam's camera is toggled on, the cut-scene
+   /// starts: the switch to ExorcistCam with the freeze and delay (21) and its fade from black (222).
+   /// </summary>
+   private void Relay_OnOut_205() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("98d4cc3c-3dda-498a-8b9f-567a83f48e6c", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OnOut_205))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_205() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("98d4cc3c-3dda-498a-8b9f-567a83f48e6c", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OffOut_205))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_205() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("98d4cc3c-3dda-498a-8b9f-567a83f48e6c", "Toggle Component", new tutorial.ContinueExecution(this.Relay_ToggleOut_205))) {
+            return;
+         }
+         this.Relay_In_21();
+         this.Relay_In_222();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_205() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("98d4cc3c-3dda-498a-8b9f-567a83f48e6c", "Toggle Component", new tutorial.ContinueExecution(this.Relay_Toggle_205))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_205.Toggle(logic_uScriptAct_ToggleComponent_Target_205, logic_uScriptAct_ToggleComponent_ComponentName_205);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// OffOut of node 206 runs when the cut-scene switches back (24): Main Camera fades in from black
+   /// (226).
+   /// </summary>
+   private void Relay_OnOut_206() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("d6ab1e76-f5fc-44af-ab35-60753f5753b6", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OnOut_206))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_206() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("d6ab1e76-f5fc-44af-ab35-60753f5753b6", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OffOut_206))) {
+            return;
+         }
+         this.Relay_In_226();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_206() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("d6ab1e76-f5fc-44af-ab35-60753f5753b6", "Toggle Component", new tutorial.ContinueExecution(this.Relay_ToggleOut_206))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_206() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("d6ab1e76-f5fc-44af-ab35-60753f5753b6", "Toggle Component", new tutorial.ContinueExecution(this.Relay_TurnOff_206))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_206.TurnOff(logic_uScriptAct_ToggleComponent_Target_206, logic_uScriptAct_ToggleComponent_ComponentName_206);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// The outputs of toggle node 207 are not wired.
+   /// </summary>
+   private void Relay_OnOut_207() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afcc82f0-2a11-4f6b-8b0f-0108d6a196a0", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_207))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_207() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afcc82f0-2a11-4f6b-8b0f-0108d6a196a0", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_207))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_207() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afcc82f0-2a11-4f6b-8b0f-0108d6a196a0", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_207))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_207() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afcc82f0-2a11-4f6b-8b0f-0108d6a196a0", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOff_207))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_207.TurnOff(logic_uScriptAct_Toggle_Target_207, logic_uScriptAct_Toggle_IgnoreChildren_207);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_208() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("80b0b3cc-6c99-436d-934f-121446444f51", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_208))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_208() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("80b0b3cc-6c99-436d-934f-121446444f51", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_208))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_208() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("80b0b3cc-6c99-436d-934f-121446444f51", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_208))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOn_208() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("80b0b3cc-6c99-436d-934f-121446444f51", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOn_208))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_208.TurnOn(logic_uScriptAct_Toggle_Target_208, logic_uScriptAct_Toggle_IgnoreChildren_208);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_209() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0a31f946-e5a1-4586-94b4-7081dd2f3c7e", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_209))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_209() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0a31f946-e5a1-4586-94b4-7081dd2f3c7e", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_209))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_209() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0a31f946-e5a1-4586-94b4-7081dd2f3c7e", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_209))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_209() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("0a31f946-e5a1-4586-94b4-7081dd2f3c7e", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOff_209))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_209.TurnOff(logic_uScriptAct_Toggle_Target_209, logic_uScriptAct_Toggle_IgnoreChildren_209);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// ToggleOut of node 210 starts delay 216 and hides belltutorial_03 while the dog hints run, as
+   /// node 108 does with belltutorial_02.
+   /// </summary>
+   private void Relay_OnOut_210() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("64cc76b4-e565-40d5-b93c-057cea02f05f", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OnOut_210))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_210() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("64cc76b4-e565-40d5-b93c-057cea02f05f", "Toggle Component", new tutorial.ContinueExecution(this.Relay_OffOut_210))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_210() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("64cc76b4-e565-40d5-b93c-057cea02f05f", "Toggle Component", new tutorial.ContinueExecution(this.Relay_ToggleOut_210))) {
+            return;
+         }
+         this.Relay_In_216();
+         this.Relay_TurnOff_214();
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_210() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("64cc76b4-e565-40d5-b93c-057cea02f05f", "Toggle Component", new tutorial.ContinueExecution(this.Relay_TurnOff_210))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_210.TurnOff(logic_uScriptAct_ToggleComponent_Target_210, logic_uScriptAct_ToggleComponent_ComponentName_210);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_Toggle_210() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("64cc76b4-e565-40d5-b93c-057cea02f05f", "Toggle Component", new tutorial.ContinueExecution(this.Relay_Toggle_210))) {
+            return;
+         }
+         this.logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_210.Toggle(logic_uScriptAct_ToggleComponent_Target_210, logic_uScriptAct_ToggleComponent_ComponentName_210);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle Component.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Compare node for DogTrigger_02 (trigger 219). On a match it shows the first dog hint (210) and
+   /// switches the trigger off (213), like compare 112 for DogTrigger_01.
+   /// </summary>
+   private void Relay_In_211() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("a67e829b-c2e9-4e79-8d50-5646e6d15797", "Compare GameObjects", new tutorial.ContinueExecution(this.Relay_In_211))) {
+            return;
+         }
+         if (this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject || this.m_RegisteredForEvents == false) {
+            this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
+         }
+         this.logic_uScriptCon_CompareGameObjects_A_211 = this.local_Player_UnityEngine_GameObject;
+         this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.In(logic_uScriptCon_CompareGameObjects_A_211, logic_uScriptCon_CompareGameObjects_B_211, logic_uScriptCon_CompareGameObjects_CompareByTag_211, logic_uScriptCon_CompareGameObjects_CompareByName_211, logic_uScriptCon_CompareGameObjects_ReportNull_211);
+         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.Same;
+         if (test_0 == true) {
+            this.Relay_Toggle_210();
+            this.Relay_TurnOff_213();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Compare GameObjects.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// Delay 212 ends the DogTrigger_02 sequence: the second dog hint goes and belltutorial_03 comes
+   /// back.
+   /// </summary>
+   private void Relay_In_212() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("dfbbe510-08be-4d17-b774-5d9cf14cfdcd", "Delay", new tutorial.ContinueExecution(this.Relay_In_212))) {
+            return;
+         }
+         this.logic_uScriptAct_Delay_uScriptAct_Delay_212.In(logic_uScriptAct_Delay_Duration_212);
+         this.logic_uScriptAct_Delay_DrivenDelay_212 = true;
+         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_212.AfterDelay;
+         if (test_0 == true) {
+            this.Relay_TurnOff_218();
+            this.Relay_TurnOn_215();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_DrivenDelay_212() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         this.logic_uScriptAct_Delay_DrivenDelay_212 = this.logic_uScriptAct_Delay_uScriptAct_Delay_212.DrivenDelay();
+         if (this.logic_uScriptAct_Delay_DrivenDelay_212 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_212.AfterDelay == true) {
+            this.Relay_TurnOff_218();
+            this.Relay_TurnOn_215();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_213() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fb7eab90-7004-4f5b-900a-cec6400f27f8", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_213))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_213() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fb7eab90-7004-4f5b-900a-cec6400f27f8", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_213))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_213() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fb7eab90-7004-4f5b-900a-cec6400f27f8", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_213))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_213() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("fb7eab90-7004-4f5b-900a-cec6400f27f8", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOff_213))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_213.TurnOff(logic_uScriptAct_Toggle_Target_213, logic_uScriptAct_Toggle_IgnoreChildren_213);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_214() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("25b772f0-8232-4933-82ae-95563008dd9d", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_214))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_214() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("25b772f0-8232-4933-82ae-95563008dd9d", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_214))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_214() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("25b772f0-8232-4933-82ae-95563008dd9d", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_214))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOff_214() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("25b772f0-8232-4933-82ae-95563008dd9d", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOff_214))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_214.TurnOff(logic_uScriptAct_Toggle_Target_214, logic_uScriptAct_Toggle_IgnoreChildren_214);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_215() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("b651dec5-f093-4dcf-acf1-a9f421cdbe49", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_215))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_215() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("b651dec5-f093-4dcf-acf1-a9f421cdbe49", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_215))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_215() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("b651dec5-f093-4dcf-acf1-a9f421cdbe49", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_215))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_TurnOn_215() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("b651dec5-f093-4dcf-acf1-a9f421cdbe49", "Toggle", new tutorial.ContinueExecution(this.Relay_TurnOn_215))) {
+            return;
+         }
+         this.logic_uScriptAct_Toggle_uScriptAct_Toggle_215.TurnOn(logic_uScriptAct_Toggle_Target_215, logic_uScriptAct_Toggle_IgnoreChildren_215);
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   /// <summary>
+   /// After delay 216 the first dog hint goes and the second (218) is shown.
+   /// </summary>
+   private void Relay_In_216() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("39bb4ccc-cc3a-44a4-bd7d-531243e84adc", "Delay", new tutorial.ContinueExecution(this.Relay_In_216))) {
+            return;
+         }
+         this.logic_uScriptAct_Delay_uScriptAct_Delay_216.In(logic_uScriptAct_Delay_Duration_216);
+         this.logic_uScriptAct_Delay_DrivenDelay_216 = true;
+         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_216.AfterDelay;
+         if (test_0 == true) {
+            this.Relay_TurnOff_210();
+            this.Relay_Toggle_218();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_DrivenDelay_216() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         this.logic_uScriptAct_Delay_DrivenDelay_216 = this.logic_uScriptAct_Delay_uScriptAct_Delay_216.DrivenDelay();
+         if (this.logic_uScriptAct_Delay_DrivenDelay_216 == true && this.logic_uScriptAct_Delay_uScriptAct_Delay_216.AfterDelay == true) {
+            this.Relay_TurnOff_210();
+            this.Relay_Toggle_218();
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Delay.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OnOut_217() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afc0f478-f40d-4ccb-986c-492f158e23b8", "Toggle", new tutorial.ContinueExecution(this.Relay_OnOut_217))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_OffOut_217() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afc0f478-f40d-4ccb-986c-492f158e23b8", "Toggle", new tutorial.ContinueExecution(this.Relay_OffOut_217))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
+   
+   private void Relay_ToggleOut_217() {
+      if (relayCallCount++ < MaxRelayCallCount) {
+         if (CheckDebugBreak("afc0f478-f40d-4ccb-986c-492f158e23b8", "Toggle", new tutorial.ContinueExecution(this.Relay_ToggleOut_217))) {
+            return;
+         }
+      }
+      else {
+         uScriptDebug.Log("Possible infinite loop detected in uScript tutorial.uscript at Toggle.  If this is in error you can change the Maximum Node Recursion in the Preferences Panel and regenerate the script.", uScriptDebug.Type.Warning);
+      }
+   }
 }

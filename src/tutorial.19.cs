@@ -340,7 +340,7 @@ public partial class tutorial : uScriptLogic
 	}
 	
 	/// <summary>
-	/// This fade keeps its own material setting rather than the loaded one used by the other fade.
+	/// Like fade 222, this fade takes the material that Load Material produced most recently.
 	/// </summary>
 	void Relay_In_226()
 	{
@@ -351,6 +351,7 @@ public partial class tutorial : uScriptLogic
                 return;
             }
 
+			logic_uScriptAct_CameraFade_FadeMaterial_226 = local_224_UnityEngine_Material;
             logic_uScriptAct_CameraFade_uScriptAct_CameraFade_226.In( logic_uScriptAct_CameraFade_TargetCamera_226, logic_uScriptAct_CameraFade_Direction_226, logic_uScriptAct_CameraFade_FadeMaterial_226, logic_uScriptAct_CameraFade_FadeTime_226, logic_uScriptAct_CameraFade_HoldTime_226, logic_uScriptAct_CameraFade_ColorOverride_226, logic_uScriptAct_CameraFade_FadeColor_226 );
 			logic_uScriptAct_CameraFade_DrivenFade_226 = true;
     	}

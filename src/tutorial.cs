@@ -1,5 +1,3 @@
-using PlayerID = System.UInt16;
-using Hashtable = ExitGames.Client.Photon.Hashtable;
 using System.Collections;
  using System;
 using UnityEngine;
@@ -23,21 +21,9 @@ public partial class tutorial : uScriptLogic
     /// </summary>
     private bool m_RegisteredForEvents = false;
 
-    //zero is default, run all,  1 is break, stop at next event, 2 is continue, run only to next breakpoint
-    public enum ContinueExecution
-    {
-        /// <summary>
-        /// The members take the implicit values Run = 0, Break = 1, Continue = 2, which the comment
-        /// above relies on. Inserting or reordering members shifts those numbers and makes that
-        /// comment wrong.
-        /// </summary>
-        Run,
-        Break,
-        Continue
-    };
     /// <summary>
-    /// Never given an initializer, so it starts at the enum default, 0, which is Run. Moving
-    /// another member to the first position would silently change the starting mode.
+    /// The relay to resume after a breakpoint (the ContinueExecution delegate). It starts null,
+    /// meaning nothing is waiting.
     /// </summary>
     private ContinueExecution m_ContinueExecution;
     /// <summary>
