@@ -75,7 +75,6 @@ namespace UnityEngine
 
 		public bool isPlaying { get { return playing && clip != null && Time.now - started < clip.length; } }
 		public void Play() { playing = true; started = Time.now; }
-		public void Stop() { playing = false; }
 	}
 
 	public class Camera : Behaviour
@@ -158,7 +157,6 @@ namespace UnityEngine
 		public static void LogWarning(object message) { Console.WriteLine("Warning: " + message); }
 		public static void LogError(object message) { Console.WriteLine("Error: " + message); }
 		public static void DrawRay(Vector3 start, Vector3 dir) { }
-		public static void DrawLine(Vector3 start, Vector3 end) { }
 		public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
 		public static void Break() { }
 	}

@@ -44,7 +44,7 @@ namespace UnityEngine
 	{
 		public Transform transform;
 		public Collider collider;
-		public Vector3 point, normal;
+		public Vector3 normal;
 		public float distance;
 	}
 
@@ -91,7 +91,7 @@ namespace UnityEngine
 				if (near > far || near < 0 || near > distance || near >= hitInfo.distance) continue;
 				Vector3 normal = Vector3.zero;
 				normal[axis] = -Math.Sign(direction[axis]);
-				hitInfo = new RaycastHit { transform = c.transform, collider = c, point = origin + direction * near, normal = normal, distance = near };
+				hitInfo = new RaycastHit { transform = c.transform, collider = c, normal = normal, distance = near };
 			}
 			return hitInfo.collider != null;
 		}

@@ -86,7 +86,7 @@ public class VillageTests : GameTest
 	}
 
 	[Fact]
-	public void ScaredVillagersFleeAndCalmDownAndADashNearThemRaisesTheirFearForPower()
+	public void ScaredVillagersFleeAndCalmDownAndALoopOrADashNearThemRaisesTheirFearForPower()
 	{
 		Village(200);
 		GameObject villager = BumpFirstHouse();
@@ -95,27 +95,40 @@ public class VillageTests : GameTest
 		Run(4f);
 		Assert.True((villager.transform.position - GameObject.Find("FleePoint_01").transform.position).magnitude <= ai.fleePointRadius);
 		Assert.Equal(VillagerAI.VillagerBehaviour.terrified, ai.currentBehaviour);
-		Run(5f);
+		Run(4f);
 		Assert.Equal(VillagerAI.VillagerBehaviour.idle, ai.currentBehaviour);
 		Vector3 calm = villager.transform.position;
-		Run(1f);
+		Run(0.6f);
 		Assert.NotEqual(calm, villager.transform.position);
 
-		Put(villager.transform.position + new Vector3(0, 0, 5));
+		Do("R");
+		Put(villager.transform.position + new Vector3(-20, 0, -25));
 		int power = level.ghostPower;
-		Do("Dash");
+		Do("Scream");
+		Do("Vertical=1");
+		Run(1.2f);
+		Do("Vertical=0 Horizontal=1");
+		Run(1f);
+		Do("Vertical=-1 Horizontal=0");
+		Run(0.9f);
+		Do("Vertical=0 Horizontal=-1");
+		for (int frames = 0; Scream.loopList.Count == 0 && frames < 100; frames++) Engine.Frame();
+		Do("Horizontal=0");
 		Assert.Equal(VillagerAI.VillagerBehaviour.terrified, ai.currentBehaviour);
 		GameObject collectible = GameObject.Find("Collectible(Clone)");
 		Assert.NotNull(collectible);
 		Run(0.1f);
-		Assert.Equal(power - 20 + ai.dashScarePoints, level.ghostPower);
+		Assert.Equal(power - 10 + ai.loopScarePoints, level.ghostPower);
 		Run(0.5f);
 		Assert.False(collectible);
 
 		Run(2f);
 		Put(villager.transform.position + new Vector3(0, 0, 5));
+		power = level.ghostPower;
 		Do("Dash");
 		Assert.Equal(VillagerAI.VillagerBehaviour.faint, ai.currentBehaviour);
+		Run(0.1f);
+		Assert.Equal(power - 40 + ai.dashScarePoints, level.ghostPower);
 		Run(1f);
 		Assert.Equal(4, ai.FearState);
 		Assert.Single(AudioController.playing, p => p == "GentFaints");
