@@ -14,6 +14,8 @@ public static class Program
 		Engine.LoadLevel(args.Length > 0 ? int.Parse(args[0]) : 0);
 		string line;
 		while (!Engine.quit && (line = Console.ReadLine()) != null) Command(line);
+		// Quitting ends the scene, as in Unity: its scripts get OnDisable and OnDestroy.
+		Engine.Reset();
 	}
 
 	public static void Command(string line)

@@ -43,4 +43,26 @@ public abstract class GameTest
 	protected static void Do(string line) { Program.Command(line); }
 
 	protected static T Find<T>(string name) where T : Component { return GameObject.Find(name).GetComponent<T>(); }
+
+	protected static GameObject player;
+	protected static LevelManager level;
+
+	/// <summary>Scene 2, the village, one frame in with the given ghost power.</summary>
+	protected static void Village(int power)
+	{
+		Load(2);
+		player = GameObject.Find("Player");
+		level = Find<LevelManager>("LevelManager");
+		level.ghostPower = power;
+		Engine.Frame();
+	}
+
+	/// <summary>Moves the ghost with no input held, and lets the camera catch up so that input moves along the world axes.</summary>
+	protected static void Put(Vector3 position)
+	{
+		Do("Horizontal=0 Vertical=0");
+		player.transform.position = position;
+		player.GetComponent<PlayerControl>().velocity = Vector3.zero;
+		Run(1f);
+	}
 }

@@ -7,32 +7,12 @@ using Xunit;
 /// <summary>Scene 2, the village: the ghost's movement, power, dash, scream loop, fire, and the level's props.</summary>
 public class GhostTests : GameTest
 {
-	static GameObject player;
-	static LevelManager level;
-
-	static void Village(int power = 0)
-	{
-		Load(2);
-		player = GameObject.Find("Player");
-		level = Find<LevelManager>("LevelManager");
-		level.ghostPower = power;
-		Engine.Frame();
-	}
-
-	/// <summary>Moves the ghost, and lets the camera catch up so that input moves along the world axes.</summary>
-	static void Put(Vector3 position)
-	{
-		player.transform.position = position;
-		player.GetComponent<PlayerControl>().velocity = Vector3.zero;
-		Run(1f);
-	}
-
 	static float Speed { get { return player.GetComponent<PlayerControl>().velocity.magnitude; } }
 
 	[Fact]
 	public void InputAcceleratesTheGhostAlongTheCameraThenItGlidesAndSlows()
 	{
-		Village();
+		Village(0);
 		PlayerControl control = player.GetComponent<PlayerControl>();
 		Do("Vertical=1");
 		Run(0.2f);
@@ -207,7 +187,7 @@ public class GhostTests : GameTest
 	[Fact]
 	public void TheCameraKeepsItsDistanceBehindTheGhostAndTurnsAroundItWithTheRightStick()
 	{
-		Village();
+		Village(0);
 		GameObject camera = GameObject.Find("Main Camera");
 		Do("Vertical=1");
 		Run(2f);
@@ -228,7 +208,7 @@ public class GhostTests : GameTest
 	[Fact]
 	public void TheThruTriggerMakesItsWallPassableUntilTheGhostLeaves()
 	{
-		Village();
+		Village(0);
 		Collider wall = Find<Collider>("GoThruWall");
 		Put(new Vector3(60, 1, -12));
 		Do("Vertical=1");
@@ -244,7 +224,7 @@ public class GhostTests : GameTest
 	[Fact]
 	public void LevelMessagesShowBadgesSwitchTheMusicAndQuitToTheMenu()
 	{
-		Village();
+		Village(0);
 		GUIText text = Find<GUIText>("LevelManager");
 		Do("send LevelManager QueenOfPhantoms");
 		Assert.Equal("Queen of Phantoms!", text.text);
@@ -262,7 +242,7 @@ public class GhostTests : GameTest
 	[Fact]
 	public void LevelResearchWritesTheGhostsPathWhenTheSceneEndsAndReadsTheShippedPathBack()
 	{
-		Village();
+		Village(0);
 		object points = typeof(PlayerPathGenerator).GetField("playerPathpoints", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Find<PlayerPathGenerator>("Research"));
 		Assert.Equal(new Vector3(1.5f, 1, 4), ((List<Vector3>)points)[2]);
 		string folder = Application.dataPath + "/Resources";

@@ -4,17 +4,6 @@ using Xunit;
 /// <summary>Scene 2's tutorial graph, walked through by putting the ghost into its trigger volumes.</summary>
 public class TutorialTests : GameTest
 {
-	static GameObject player;
-	static LevelManager level;
-
-	static void StartVillage()
-	{
-		Load(2);
-		player = GameObject.Find("Player");
-		level = Find<LevelManager>("LevelManager");
-		Run(0.1f);
-	}
-
 	static void Enter(string trigger)
 	{
 		player.transform.position = GameObject.Find(trigger).transform.position;
@@ -32,7 +21,7 @@ public class TutorialTests : GameTest
 	[Fact]
 	public void EachTriggerShowsItsHintForItsTimeAndOneShotTriggersSwitchOff()
 	{
-		StartVillage();
+		Village(0);
 		var steps = new[]
 		{
 			new { trigger = "TutorialPrompt_01", hint = "GravestoneLoop_tutorial_01", seconds = 15f, oneShot = false },
@@ -75,7 +64,7 @@ public class TutorialTests : GameTest
 	[Fact]
 	public void PromptFourWaitsForAScareThenForPowerAndBellHalosNeedADashWithPower()
 	{
-		StartVillage();
+		Village(0);
 		GameObject prompt1 = GameObject.Find("TutorialPrompt_01");
 		Enter("TutorialPrompt_04");
 		Run(1f);
@@ -127,7 +116,7 @@ public class TutorialTests : GameTest
 	[Fact]
 	public void ExorcistTriggerCutsToExorcistCamAndFreezesTheGhostForSixSeconds()
 	{
-		StartVillage();
+		Village(0);
 		Camera main = Find<Camera>("Main Camera"), exorcistCam = Find<Camera>("ExorcistCam");
 		PlayerControl control = player.GetComponent<PlayerControl>();
 		GameObject trigger = GameObject.Find("ExorcistTrigger_01");
@@ -149,7 +138,7 @@ public class TutorialTests : GameTest
 	[Fact]
 	public void CemeteryGateOpensToADashWithPowerAndPlaysItsSound()
 	{
-		StartVillage();
+		Village(0);
 		Transform pivot1 = GameObject.Find("CemetaryPivot_01").transform, pivot2 = GameObject.Find("CemetaryPivot_02").transform;
 		AudioSource sound = Find<AudioSource>("CemetaryEntrance_01");
 		level.ghostPower = 400;

@@ -5,27 +5,6 @@ using Xunit;
 /// <summary>Scene 2, the village: houses, villagers, fire, the child, the dog, the exorcist, death and gravestones.</summary>
 public class VillageTests : GameTest
 {
-	static GameObject player;
-	static LevelManager level;
-
-	static void Village(int power)
-	{
-		Load(2);
-		player = GameObject.Find("Player");
-		level = Find<LevelManager>("LevelManager");
-		level.ghostPower = power;
-		Engine.Frame();
-	}
-
-	/// <summary>Moves the ghost, and lets the camera catch up so that input moves along the world axes.</summary>
-	static void Put(Vector3 position)
-	{
-		Do("Horizontal=0 Vertical=0");
-		player.transform.position = position;
-		player.GetComponent<PlayerControl>().velocity = Vector3.zero;
-		Run(1f);
-	}
-
 	static GameObject[] Occupants(string house)
 	{
 		Vector3 door = GameObject.Find(house).transform.FindChild("Spawn Point").position;
