@@ -343,13 +343,14 @@ namespace UnityEngine
 			if (hovered) Message(hovered, "OnMouseDown");
 		}
 
-		/// <summary>What is on screen: the active objects, their animation and colour, GUI texts and textures, and the GUI draws.</summary>
+		/// <summary>What is on screen: the active objects, the cameras on, animations, colours, GUI texts and textures, and the GUI draws.</summary>
 		public static string Show()
 		{
 			StringBuilder s = new StringBuilder("scene " + loadedLevel + ", time " + Time.time.ToString("F2") + ", timeScale " + Time.timeScale + "\n");
 			foreach (GameObject g in Live())
 			{
 				s.Append("  " + g.name + " " + g.transform.position);
+				if (g.camera != null && g.camera.enabled) s.Append(" camera on");
 				if (g.animation != null) s.Append(" anim " + g.animation.playing);
 				if (g.renderer != null && g.renderer.enabled) s.Append(" colour " + g.renderer.shared.color);
 				if (g.guiText != null) s.Append(" text \"" + g.guiText.text + "\"");
