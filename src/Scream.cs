@@ -197,9 +197,9 @@ public class Scream : MonoBehaviour
                 // indexLast to indexLast-1; both index pairs must be in range.
                 LineUtility.IntersectionPoint(screamLegacyList[indexFirst], screamLegacyList[indexFirst+1], screamLegacyList[indexLast], screamLegacyList[indexLast-1], out p);
                 loopList.Add(p);
-                // Polygon is p plus points indexFirst+1 to indexLast-2. indexFirst 2 and indexLast
-                // 8 give p plus points 3 to 6, five vertices.
-                for (int i = indexFirst + 1; i < indexLast-1; ++i)
+                // Polygon is p plus points indexFirst+1 to indexLast-1. indexFirst 2 and indexLast
+                // 8 give p plus points 3 to 7, six vertices.
+                for (int i = indexFirst + 1; i < indexLast; ++i)
                 {
                     // Interior points are flattened to y 0; p keeps its own height.
                     loopList.Add(new Vector3(screamLegacyList[i].x, 0, screamLegacyList[i].z));

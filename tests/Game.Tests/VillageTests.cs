@@ -251,20 +251,20 @@ public class VillageTests : GameTest
 	public void AGravestoneInsideAScreamLoopAddsItsPointsToThePower()
 	{
 		Village(200);
-		Put(new Vector3(10, 1, 50));
+		// Up, back down to the left, then right across the start: the gravestone lies in the part that the last corner closes.
+		Put(new Vector3(24, 1, 47));
 		Do("Scream");
-		Do("Horizontal=1");
+		Do("Vertical=1");
 		Run(0.6f);
-		Do("Vertical=1 Horizontal=0");
-		Run(0.6f);
-		Do("Vertical=0 Horizontal=-1");
+		Do("Horizontal=-0.25 Vertical=-1");
 		Run(0.5f);
-		Do("Vertical=-1 Horizontal=0");
+		Do("Horizontal=1 Vertical=0");
 		for (int frames = 0; Scream.loopList.Count == 0 && frames < 60; frames++) Engine.Frame();
 		Assert.True(EvenOddAlgorithm.OddEvenCheck(Scream.loopList, GameObject.Find("Gravestone_01").transform.position));
 		Assert.True(GameObject.Find("Gravestone_01").GetComponent<GravestoneLoops>().inLoop);
 		Assert.True(GameObject.Find("Bush").GetComponent<GenericInLoopCheck>().inLoop);
 		Run(0.1f);
 		Assert.True(level.ghostPower >= 195 + GameObject.Find("Gravestone_01").GetComponent<GravestoneLoops>().loopScarePoints);
+		Assert.Equal(1, level.scareEventCount);
 	}
 }
