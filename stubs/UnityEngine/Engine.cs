@@ -158,6 +158,7 @@ namespace UnityEngine
 			object[] args = ps.Length == 0 ? null : new object[] { argument ?? (ps[0].ParameterType.IsValueType ? Activator.CreateInstance(ps[0].ParameterType) : null) };
 			try { m.Invoke(b, args); }
 			catch (TargetInvocationException e) { Debug.LogError(e.InnerException); }
+			catch (ArgumentException e) { Debug.LogError(e); }
 			return true;
 		}
 
@@ -343,16 +344,34 @@ namespace UnityEngine
 			if (hovered) Message(hovered, "OnMouseDown");
 		}
 
-		/// <summary>What is on screen: the active objects, the cameras on, animations, colours, GUI texts and textures, and the GUI draws.</summary>
+		/// <summary>Euler angles in degrees from 0 to 360, in Unity's order (z, then x, then y).</summary>
+		static Vector3 Euler(Quaternion q)
+		{
+			Vector3 f = q * Vector3.forward, u = q * Vector3.up, r = q * Vector3.right, e;
+			e.x = (float)Math.Asin(Mathf.Clamp(-f.y, -1f, 1f));
+			e.y = Math.Abs(f.y) < 0.9999f ? (float)Math.Atan2(f.x, f.z) : (float)Math.Atan2(-f.y * u.x, -f.y * u.z);
+			e.z = Math.Abs(f.y) < 0.9999f ? (float)Math.Atan2(r.y, u.y) : 0;
+			for (int i = 0; i < 3; i++) e[i] = (float)((Math.Round(e[i] * Mathf.Rad2Deg, 1) % 360 + 360) % 360);
+			return e;
+		}
+
+		/// <summary>What is on screen: the active objects with what differs from the default (rotation, scale, cameras on and their
+		/// orthographic size, animations, colours and materials, particles off), GUI texts and textures, and the GUI draws.</summary>
 		public static string Show()
 		{
 			StringBuilder s = new StringBuilder("scene " + loadedLevel + ", time " + Time.time.ToString("F2") + ", timeScale " + Time.timeScale + "\n");
 			foreach (GameObject g in Live())
 			{
 				s.Append("  " + g.name + " " + g.transform.position);
+				Vector3 rotation = Euler(g.transform.rotation);
+				if (rotation != Vector3.zero) s.Append(" rotation " + rotation);
+				if (g.transform.localScale != Vector3.one) s.Append(" scale " + g.transform.localScale);
 				if (g.camera != null && g.camera.enabled) s.Append(" camera on");
+				if (g.camera != null && g.camera.orthographicSize != 5f) s.Append(" orthographicSize " + g.camera.orthographicSize);
 				if (g.animation != null) s.Append(" anim " + g.animation.playing);
 				if (g.renderer != null && g.renderer.enabled) s.Append(" colour " + g.renderer.shared.color);
+				if (g.renderer != null && g.renderer.enabled && !g.renderer.shared.name.StartsWith("Default-Diffuse")) s.Append(" material " + g.renderer.shared.name);
+				if (g.particleEmitter != null && !g.particleEmitter.emit) s.Append(" emit off");
 				if (g.guiText != null) s.Append(" text \"" + g.guiText.text + "\"");
 				GUITexture texture = g.GetComponent<GUITexture>();
 				if (texture != null && texture.enabled) s.Append(" GUITexture shown");
