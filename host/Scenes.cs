@@ -37,6 +37,7 @@ public static partial class Scenes
 		camera.tag = "MainCamera";
 		camera.AddComponent<Camera>();
 		camera.AddComponent<OrthoCamScale>();
+		camera.AddComponent<LookAtPoint>();
 		GameObject background = Sprite("Background", 1);
 		background.AddComponent<BackgroundScreenScale>();
 		GameObject black = Sprite("BlackScreenPlane", 1);
@@ -118,7 +119,7 @@ public static partial class Scenes
 		player.AddComponent<Scream>();
 		player.AddComponent<PlayerFlame>();
 		player.AddComponent<PlayerSoundManager>();
-		Make("GhostLady", player.transform.position, player.transform).AddComponent<Animation>();
+		Make("GhostLady", player.transform.position, player.transform).AddComponent<Animation>().clip = Engine.BlankAnimation("blank", 1f);
 		Make("Player Flame", player.transform.position, player.transform).AddComponent<ParticleEmitter>().gameObject.SetActive(false);
 		GameObject cameraPoints = Make("CameraPointsGroup", player.transform.position, player.transform);
 		GameObject cameraPoint = Make("CameraPoint", player.transform.position + new Vector3(0, -1, 1), cameraPoints.transform);
@@ -156,6 +157,7 @@ public static partial class Scenes
 		Box("ThruZone", new Vector3(60, 1, 0), new Vector3(4, 4, 12), true).AddComponent<Thru_Script>();
 		Box("GoThruWall", new Vector3(60, 1, 0), new Vector3(4, 4, 1), false).tag = "GoThru";
 		Make("DashOnOff", new Vector3(60, 0, 0));
+		Box("Destructable", new Vector3(0, 1, -20), new Vector3(6, 4, 1), false).AddComponent<Destructable>();
 		Box("SolidZone", new Vector3(60, 1, 30), new Vector3(4, 4, 12), true).AddComponent<Solid_Script>();
 		Box("SolidWall", new Vector3(60, 1, 30), new Vector3(4, 4, 1), false).tag = "Solid";
 
@@ -175,14 +177,14 @@ public static partial class Scenes
 		House("House_02", new Vector3(70, 2, -40));
 
 		GameObject child = Box("Child", new Vector3(-30, 1, 60), Vector3.one, true);
-		child.AddComponent<ChildAI>();
+		child.AddComponent<ChildAI>().limitRange = true;
 		Make("childRig", child.transform.position, child.transform).AddComponent<Animation>();
 		GameObject dog = Box("Dog", new Vector3(130, 1, 100), Vector3.one, true, Make("LeashPost", new Vector3(130, 1, 100)).transform);
 		dog.transform.parent.gameObject.AddComponent<LeashPoint>();
 		dog.AddComponent<DogAI>();
 		Make("Fenmenix_animations", dog.transform.position, dog.transform).AddComponent<Animation>();
 		GameObject exorcist = Make("Exorcist", new Vector3(70, 1, -70));
-		exorcist.AddComponent<ExorcistAI>();
+		exorcist.AddComponent<ExorcistAI>().limitRange = true;
 		Make("Exorcist_Animations", exorcist.transform.position, exorcist.transform).AddComponent<Animation>();
 		Make("Area of Effect Sphere", exorcist.transform.position, exorcist.transform).AddComponent<Renderer>();
 
@@ -190,8 +192,11 @@ public static partial class Scenes
 		Make("Gravestone_02", new Vector3(26, 1, 60)).AddComponent<GravestoneLoops>();
 		Make("Bush", new Vector3(23, 1, 66)).AddComponent<GenericInLoopCheck>();
 		camera.AddComponent<CameraController>();
-		Make("Emoticon_01", new Vector3(0, 3, 5)).tag = "Emoticons";
-		Make("Emoticon_02", new Vector3(0, 3, -30)).tag = "Emoticons";
+		foreach (GameObject emoticon in new[] { Make("Emoticon_01", new Vector3(0, 3, 5)), Make("Emoticon_02", new Vector3(0, 3, -30)) })
+		{
+			emoticon.tag = "Emoticons";
+			emoticon.AddComponent<GUILookCam>().target = camera;
+		}
 
 		TutorialObjects();
 	}

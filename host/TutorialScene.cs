@@ -47,7 +47,9 @@ public static partial class Scenes
 		Vector3 gate = GameObject.Find("Cemetary_trigger_01").transform.position;
 		Make("CemetaryPivot_01", gate + new Vector3(-3, 0, 0));
 		Make("CemetaryPivot_02", gate + new Vector3(3, 0, 0));
-		Make("CemetaryEntrance_01", gate).AddComponent<AudioSource>().clip = Engine.Clip("CemetaryGate", 2f);
+		GameObject entrance = Make("CemetaryEntrance_01", gate);
+		entrance.AddComponent<AudioSource>().clip = Engine.Clip("CemetaryGate", 2f);
+		entrance.AddComponent<AudioTest>();
 
 		GameObject exorcistCam = Make("ExorcistCam", GameObject.Find("ExorcistTrigger_01").transform.position + new Vector3(0, 5, -8));
 		exorcistCam.tag = "MainCamera";

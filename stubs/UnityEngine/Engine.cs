@@ -52,6 +52,9 @@ namespace UnityEngine
 		/// <summary>A silent clip that plays for the given time.</summary>
 		public static AudioClip Clip(string name, float seconds) { return new AudioClip { name = name, length = seconds }; }
 
+		/// <summary>A blank animation clip that lasts the given time.</summary>
+		public static AnimationClip BlankAnimation(string name, float seconds) { return new AnimationClip { name = name, length = seconds }; }
+
 		/// <summary>Forgets everything, as a fresh start of the program would.</summary>
 		public static void Reset()
 		{

@@ -182,6 +182,14 @@ public class GhostTests : GameTest
 		Run(1f);
 		Assert.False(crate.active);
 		Assert.True(player.transform.position.x > 31.5f);
+
+		Collider wall = Find<Collider>("Destructable");
+		Put(new Vector3(0, 1, -16));
+		Do("Vertical=-1");
+		for (int frames = 0; wall.enabled && frames < 50; frames++) Engine.Frame();
+		Assert.Equal(-20f + 0.5f + 0.25f, player.transform.position.z, 2);
+		Run(0.5f);
+		Assert.True(player.transform.position.z < -21f);
 	}
 
 	[Fact]
@@ -203,6 +211,10 @@ public class GhostTests : GameTest
 		offset = camera.transform.position - player.transform.position;
 		Assert.Equal(30f, offset.magnitude, 0);
 		Assert.True(System.Math.Abs(offset.x) > 5);
+		GameObject[] emoticons = GameObject.FindGameObjectsWithTag("Emoticons");
+		Assert.NotEmpty(emoticons);
+		foreach (GameObject emoticon in emoticons)
+			Assert.True((emoticon.transform.forward - (camera.transform.position - emoticon.transform.position).normalized).magnitude < 0.01f);
 	}
 
 	[Fact]

@@ -76,6 +76,7 @@ public class MenuTests : GameTest
 		Engine.Frame();
 		Assert.Equal(new Vector3(19.2f, 0, 10.8f), GameObject.Find("Background").transform.localScale);
 		Assert.Equal(54f, Camera.main.orthographicSize);
+		Assert.Equal(Vector3.down, Camera.main.transform.forward);
 		Assert.Equal(new Vector3(0.718f * 19.2f, 1, 0.125f * 19.2f), GameObject.Find("Title").transform.position);
 		Assert.Equal(new Vector3(0, 1, -3.08f * 10.8f), GameObject.Find("StartButton").transform.position);
 		Assert.Equal(new Vector3(0, 1, -2.7f * 19.2f), GameObject.Find("Copyright").transform.position);

@@ -141,10 +141,13 @@ public class TutorialTests : GameTest
 		Village(0);
 		Transform pivot1 = GameObject.Find("CemetaryPivot_01").transform, pivot2 = GameObject.Find("CemetaryPivot_02").transform;
 		AudioSource sound = Find<AudioSource>("CemetaryEntrance_01");
+		System.IO.StringWriter log = new System.IO.StringWriter();
+		System.Console.SetOut(log);
 		level.ghostPower = 400;
 		Enter("Cemetary_trigger_01");
 		Assert.Equal(Vector3.forward, pivot1.forward);
 		Assert.False(sound.isPlaying);
+		Assert.DoesNotContain("AUDIO IS PLAYING", log.ToString());
 
 		player.transform.position = new Vector3(0, 1, 0);
 		DashWith(400);
@@ -152,5 +155,6 @@ public class TutorialTests : GameTest
 		Assert.True((pivot1.forward - Vector3.right).magnitude < 0.001f);
 		Assert.True((pivot2.forward + Vector3.right).magnitude < 0.001f);
 		Assert.True(sound.isPlaying);
+		Assert.Contains("Warning: AUDIO IS PLAYING!!!", log.ToString());
 	}
 }

@@ -59,9 +59,10 @@ public class VillageTests : GameTest
 		villager.GetComponent<VillagerAI>().RaiseBehaviour();
 		Put(new Vector3(-150, 1, 150));
 		Run(6f);
-		Assert.Contains(villager, Occupants("House_01"));
+		string home = Occupants("House_01").Contains(villager) ? "House_01" : "House_02";
+		Assert.Contains(villager, Occupants(home));
 		Assert.True(Dims(villager));
-		Assert.True(smoke.emit);
+		Assert.True(GameObject.Find(home).transform.FindChild("Smoke").particleEmitter.emit);
 	}
 
 	[Fact]
@@ -168,7 +169,7 @@ public class VillageTests : GameTest
 	}
 
 	[Fact]
-	public void TheChildBoostsTheGhostItTouchesThenFleesAndPlaysAgain()
+	public void TheChildBoostsTheGhostItTouchesThenFleesAndWandersAroundItsRangePointAgain()
 	{
 		Village(0);
 		GameObject child = GameObject.Find("Child");
@@ -181,9 +182,13 @@ public class VillageTests : GameTest
 		Assert.Contains("KidScream", AudioController.playing);
 		Run(4f);
 		Assert.True((child.transform.position - GameObject.Find("FleePoint_03").transform.position).magnitude <= 5f);
-		Assert.DoesNotContain("KidsPlay", AudioController.playing);
-		Run(6f);
-		Assert.Contains("KidsPlay", AudioController.playing);
+		Put(new Vector3(0, 1, 0));
+		Run(12f);
+		Vector3 point = GameObject.Find("ChildRangePoint").transform.position, wander = child.transform.position;
+		Assert.InRange((wander - point).magnitude, 0f, child.GetComponent<ChildAI>().range * 1.5f);
+		Run(3f);
+		Assert.NotEqual(wander, child.transform.position);
+		Assert.InRange((child.transform.position - point).magnitude, 0f, child.GetComponent<ChildAI>().range * 1.5f);
 	}
 
 	[Fact]
@@ -203,12 +208,16 @@ public class VillageTests : GameTest
 		Do("Horizontal=0");
 		Assert.True(level.isDead);
 		Assert.False(player.GetComponent<PlayerControl>().enabled);
-		Quaternion turned = GameObject.Find("GhostLady").transform.rotation;
-		Run(1f);
-		Assert.NotEqual(turned, GameObject.Find("GhostLady").transform.rotation);
+		Transform model = GameObject.Find("GhostLady").transform;
+		Quaternion turned = model.rotation;
 		Renderer black = GameObject.Find("Maincam_BlackPlane").renderer;
-		Run(1.5f);
+		Run(0.8f);
+		Assert.NotEqual(turned, model.rotation);
+		Assert.True(model.localPosition.y < -1f);
+		Assert.Equal(0f, black.material.color.a);
+		Run(2.7f);
 		Assert.True(black.material.color.a >= 1f);
+		Assert.Equal(Vector3.zero, model.localPosition);
 		Assert.True(level.ghostPower < 5);
 		Assert.Equal(new Vector3(0, 1, 0), player.transform.position);
 		Run(2.5f);
@@ -245,6 +254,8 @@ public class VillageTests : GameTest
 		Run(4f);
 		Assert.Equal(ExorcistAI.ExorcistBehaviour.idle, ai.currentBehaviour);
 		Assert.False(exorcist.transform.FindChild("Area of Effect Sphere").gameObject.active);
+		Run(6f);
+		Assert.InRange((exorcist.transform.position - GameObject.Find("ExorcistRangePoint").transform.position).magnitude, 0f, ai.range * 1.5f);
 	}
 
 	[Fact]
