@@ -182,6 +182,7 @@ public class VillageTests : GameTest
 		Assert.Contains("KidScream", AudioController.playing);
 		Run(4f);
 		Assert.True((child.transform.position - GameObject.Find("FleePoint_03").transform.position).magnitude <= 5f);
+		Assert.DoesNotContain("KidsPlay", AudioController.playing);
 		Put(new Vector3(0, 1, 0));
 		Run(12f);
 		Vector3 point = GameObject.Find("ChildRangePoint").transform.position, wander = child.transform.position;
