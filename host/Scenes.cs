@@ -179,6 +179,9 @@ public static partial class Scenes
 		GameObject child = Box("Child", new Vector3(-30, 1, 60), Vector3.one, true);
 		child.AddComponent<ChildAI>().limitRange = true;
 		Make("childRig", child.transform.position, child.transform).AddComponent<Animation>();
+		GameObject freeChild = Box("Child_02", new Vector3(-80, 1, 100), Vector3.one, true);
+		freeChild.AddComponent<ChildAI>();
+		Make("childRig", freeChild.transform.position, freeChild.transform).AddComponent<Animation>();
 		GameObject dog = Box("Dog", new Vector3(130, 1, 100), Vector3.one, true, Make("LeashPost", new Vector3(130, 1, 100)).transform);
 		dog.transform.parent.gameObject.AddComponent<LeashPoint>();
 		dog.AddComponent<DogAI>();
@@ -187,6 +190,10 @@ public static partial class Scenes
 		exorcist.AddComponent<ExorcistAI>().limitRange = true;
 		Make("Exorcist_Animations", exorcist.transform.position, exorcist.transform).AddComponent<Animation>();
 		Make("Area of Effect Sphere", exorcist.transform.position, exorcist.transform).AddComponent<Renderer>();
+		GameObject freeExorcist = Make("Exorcist_02", new Vector3(-100, 1, -100));
+		freeExorcist.AddComponent<ExorcistAI>();
+		Make("Exorcist_Animations", freeExorcist.transform.position, freeExorcist.transform).AddComponent<Animation>();
+		Make("Area of Effect Sphere", freeExorcist.transform.position, freeExorcist.transform).AddComponent<Renderer>();
 
 		Make("Gravestone_01", new Vector3(20, 1, 60)).AddComponent<GravestoneLoops>();
 		Make("Gravestone_02", new Vector3(26, 1, 60)).AddComponent<GravestoneLoops>();

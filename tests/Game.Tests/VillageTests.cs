@@ -99,7 +99,7 @@ public class VillageTests : GameTest
 		Assert.NotNull(collectible);
 		Run(0.1f);
 		Assert.Equal(power - 10 + ai.loopScarePoints, level.ghostPower);
-		Run(0.5f);
+		Run(1f);
 		Assert.False(collectible);
 
 		Run(2f);
@@ -169,22 +169,24 @@ public class VillageTests : GameTest
 	}
 
 	[Fact]
-	public void TheChildBoostsTheGhostItTouchesThenFleesAndWandersAroundItsRangePointAgain()
+	public void TheFreeChildPlaysBoostsTheGhostItTouchesFleesAndPlaysAgainAndTheOtherWandersAroundItsRangePoint()
 	{
 		Village(0);
-		GameObject child = GameObject.Find("Child");
+		GameObject child = GameObject.Find("Child"), free = GameObject.Find("Child_02");
 		Run(1f);
+		Assert.Contains("KidsPlay", AudioController.playing);
 		float boost = player.GetComponent<PlayerControl>().boostAcceleration;
-		player.transform.position = child.transform.position;
+		player.transform.position = free.transform.position;
 		Engine.Frame();
 		Assert.True(player.GetComponent<PlayerControl>().boostAcceleration > boost + 4);
 		Engine.Frame();
 		Assert.Contains("KidScream", AudioController.playing);
 		Run(4f);
-		Assert.True((child.transform.position - GameObject.Find("FleePoint_03").transform.position).magnitude <= 5f);
+		Assert.True((free.transform.position - GameObject.Find("FleePoint_03").transform.position).magnitude <= 5f);
 		Assert.DoesNotContain("KidsPlay", AudioController.playing);
 		Put(new Vector3(0, 1, 0));
-		Run(12f);
+		Run(6f);
+		Assert.Contains("KidsPlay", AudioController.playing);
 		Vector3 point = GameObject.Find("ChildRangePoint").transform.position, wander = child.transform.position;
 		Assert.InRange((wander - point).magnitude, 0f, child.GetComponent<ChildAI>().range * 1.5f);
 		Run(3f);
@@ -233,8 +235,11 @@ public class VillageTests : GameTest
 	public void TheExorcistDrainsANearGhostAndCastsAKillingRingWhereANearScareHappened()
 	{
 		Village(1000);
-		GameObject exorcist = GameObject.Find("Exorcist");
+		GameObject exorcist = GameObject.Find("Exorcist"), free = GameObject.Find("Exorcist_02");
 		ExorcistAI ai = exorcist.GetComponent<ExorcistAI>();
+		Vector3 spot = free.transform.position;
+		Run(1f);
+		Assert.Contains("ExorcistMumble", AudioController.playing);
 		Put(exorcist.transform.position + new Vector3(0, 0, 10));
 		int drained = level.ghostPower;
 		Assert.True(drained <= 950);
@@ -257,6 +262,8 @@ public class VillageTests : GameTest
 		Assert.False(exorcist.transform.FindChild("Area of Effect Sphere").gameObject.active);
 		Run(6f);
 		Assert.InRange((exorcist.transform.position - GameObject.Find("ExorcistRangePoint").transform.position).magnitude, 0f, ai.range * 1.5f);
+		Assert.NotEqual(spot, free.transform.position);
+		Assert.Equal(ExorcistAI.ExorcistBehaviour.idle, free.GetComponent<ExorcistAI>().currentBehaviour);
 	}
 
 	[Fact]
