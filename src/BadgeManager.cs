@@ -36,8 +36,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		if( bGUI )
 		{
-			// Each new message leaves the countdown where it was, so a message shown while another
-			// is up clears when the earlier one's time runs out.
+			// Each new message restarts the countdown, so it stays up for its full five seconds.
 			Countdown -= 1 * Time.deltaTime;
 			if (Countdown <= 0)
 			{
@@ -52,6 +51,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bQueen = true;
 		bGUI = true;
+		Countdown = 5.0f;
 		guiThing.guiText.text = "Queen of Phantoms!";
 	}
 
@@ -59,6 +59,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bTown = true;
 		bGUI = true;
+		Countdown = 5.0f;
 		guiThing.guiText.text = "Out on the Town";
 	}
 
@@ -66,6 +67,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bBurning = true;
 		bGUI = true;
+		Countdown = 5.0f;
 		guiThing.guiText.text = "Burning Down the House";
 	}
 
@@ -73,6 +75,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bBells = true;
 		bGUI = true;
+		Countdown = 5.0f;
 		guiThing.guiText.text = "For Whom the Bell Tolls";
 	}
 
@@ -80,6 +83,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bRock = true;
 		bGUI = true;
+		Countdown = 5.0f;
 		guiThing.guiText.text = "Schoolhouse Rock";
 	}
 
@@ -87,6 +91,7 @@ public class BadgeManager : MonoBehaviour {
 	{
 		bellColl++;
 		bGUI = true;
+		Countdown = 5.0f;
 		// The counter is never reset here, so the text keeps counting past 4 if more bells arrive.
 		guiThing.guiText.text = (bellColl) + "/4 bells";
 	}

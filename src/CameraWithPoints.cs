@@ -53,6 +53,7 @@ public class CameraWithPoints : MonoBehaviour
 		optVertAngle = (player.transform.position - cameraPoints[0].transform.position).normalized;		
 		transform.position = optVertAngle * optPlayerCamDist + player.transform.position;		
 		optCamPos = transform.position;
+		cameraPos = optCamPos;
 		
 		if (cameraPointsGroup == null)
 		{
@@ -64,7 +65,8 @@ public class CameraWithPoints : MonoBehaviour
 			Debug.Log("cameraPointsGroup child of the player gameObject is not found.");
 		}
 		
-		pivot = player.transform.FindChild("Pivot").gameObject;
+		if (!pivot)
+			pivot = player.transform.FindChild("Pivot").gameObject;
 		
 		if (!pivot)	
 			Debug.LogError("There is no 'pivot' gameobject as a child of the player.");
@@ -87,11 +89,12 @@ public class CameraWithPoints : MonoBehaviour
 		
 		RaycastHit rightInfo = new RaycastHit ();
 		// Terrain on the right reduces the turn only when not steering right; closer walls push
-		// harder, e.g. a hit at 2 of 10 units scales by 0.8.
+		// harder, e.g. a hit at 9 of 10 units scales by 0.1 × 5 = 0.5, and one at 8 or nearer
+		// stops the turn.
 		if (Physics.Raycast (new Ray (transform.position, transform.right), out rightInfo, horRayDist, terrain) && horDirection <= 0)
 		{
 			float distPercent = (1f - rightInfo.distance / horRayDist);
-			float degreesIntensity = currentHorAngle * distPercent * horPushAway;
+			float degreesIntensity = currentHorAngle * Mathf.Clamp01 (distPercent * horPushAway);
 			currentHorAngle -= degreesIntensity;
 		}
 		
@@ -99,14 +102,14 @@ public class CameraWithPoints : MonoBehaviour
 		if (Physics.Raycast (new Ray (transform.position, -transform.right), out leftInfo, horRayDist, terrain) && horDirection >= 0)
 		{
 			float distPercent = (1f - leftInfo.distance / horRayDist);
-			float degreesIntensity = currentHorAngle * distPercent * horPushAway;
+			float degreesIntensity = currentHorAngle * Mathf.Clamp01 (distPercent * horPushAway);
 			currentHorAngle -= degreesIntensity;
 		}
 		
 		optVertAngle = (player.transform.position - cameraPoints[0].transform.position).normalized;		
 		optCamPos = optVertAngle * optPlayerCamDist + player.transform.position;
 		
-		// cameraPos starts at zero, so on the first frames the camera glides from the origin.
+		// cameraPos starts at the position set in Start, so the camera glides on from there.
 		cameraPos = Vector3.Lerp (cameraPos, optCamPos, vertDamping * Time.deltaTime);
 		
 		RaycastHit info = new RaycastHit ();

@@ -17,9 +17,9 @@ public class LevelDesignResearch : MonoBehaviour
 		player = GameObject.FindGameObjectWithTag("Player");
 	}
 	
-	void Start () 
+	void OnEnable () 
 	{
-		StartCoroutine( trackPlayerPos() );
+		StartCoroutine( "trackPlayerPos" );
 	}
 	
 	// Update is called once per frame
@@ -30,8 +30,7 @@ public class LevelDesignResearch : MonoBehaviour
 
 	void OnDisable()
 	{
-		// StopCoroutine by name does not stop a coroutine started with the IEnumerator overload;
-		// the component being disabled stops it anyway.
+		// Stops the sampling started by name in OnEnable; enabling the component again restarts it.
 		StopCoroutine("trackPlayerPos");
 		// Twelve-hour time with no date, so runs at the same clock time on different days or
 		// half-days overwrite each other's file.

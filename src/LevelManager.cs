@@ -394,10 +394,9 @@ public class LevelManager : MonoBehaviour {
 		// Reset runs while the screen is fully black so the jump to the spawn point is hidden.
 		ghostPower = 0;
 		player.transform.position = playerStartPoint;
-		// Euler reads the forward vector's components as angles in degrees.
-		player.transform.localRotation = Quaternion.Euler (playerSpawnPoint.transform.forward);
+		player.transform.localRotation = playerSpawnPoint.transform.rotation;
 		playerModel.transform.localPosition = playerModPos;
-		playerModel.transform.localRotation = Quaternion.Euler(playerSpawnPoint.transform.forward);
+		playerModel.transform.rotation = playerSpawnPoint.transform.rotation;
 		scareEvent = false;
 		scareTestEvent = false;
 

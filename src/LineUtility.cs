@@ -56,7 +56,8 @@ public class LineUtility : MonoBehaviour {
 		
 		//Find the rotation along the zx axis to make b positioned on the positive x axis (hence b.z = 0)
 		var w_BMagnitude = b.magnitude;
-		// Zero-length a-b divides by zero here and gives NaN, so the test then comes out false.
+		// Zero-length a-b divides by zero here and gives NaN, which fails the range test below, so
+		// the test then comes out false.
 		var l_SinZX = b.z / w_BMagnitude;
 		var l_CosZX = b.x / w_BMagnitude;
 		
@@ -76,7 +77,7 @@ public class LineUtility : MonoBehaviour {
 		
 		// The crossing must fall within segment ab, from 0 to its length, including the end
 		// points.
-		if (l_Xcut < 0f || l_Xcut > w_BMagnitude) {
+		if (!(l_Xcut >= 0f && l_Xcut <= w_BMagnitude)) {
 			return false;
 		}
 		

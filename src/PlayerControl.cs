@@ -218,13 +218,13 @@ public class PlayerControl : MonoBehaviour {
 			moveDirection.Normalize();
 			velocity = velocity.magnitude * moveDirection;
 			// The dampening chosen here is applied to velocity later in Update.
-			dampening = defaultDampening;
+			dampening = glideDampening;
 		}
 		
 		
 		else 
 		{
-			dampening = glideDampening;
+			dampening = defaultDampening;
 		}
 	}
 

@@ -181,13 +181,13 @@ public class PowerBar : MonoBehaviour {
 			}
 
 			GUI.BeginGroup (new Rect (xInsetFireIcon, yInsetFireIcon, fireIconEmpty.width * screenProportion * scaleModifier, barEmpty.height * screenProportion* scaleModifier));
-			GUI.DrawTexture (new Rect(0.0f, 0.0f, brokenBoxIconEmpty.width * screenProportion* scaleModifier, barEmpty.height * screenProportion* scaleModifier),fireIconEmpty, currentScaleMode);			
+			GUI.DrawTexture (new Rect(0.0f, 0.0f, fireIconEmpty.width * screenProportion* scaleModifier, barEmpty.height * screenProportion* scaleModifier),fireIconEmpty, currentScaleMode);			
 			GUI.EndGroup ();
 			
 			if (level3) 
 			{
 				GUI.BeginGroup (new Rect (xInsetFireIcon, yInsetFireIcon, fireIconFull.width * screenProportion* scaleModifier, barEmpty.height * screenProportion* scaleModifier));
-				GUI.DrawTexture (new Rect(0.0f, 0.0f, brokenBoxIconEmpty.width * screenProportion* scaleModifier, barEmpty.height * screenProportion* scaleModifier),fireIconFull, currentScaleMode);			
+				GUI.DrawTexture (new Rect(0.0f, 0.0f, fireIconFull.width * screenProportion* scaleModifier, barEmpty.height * screenProportion* scaleModifier),fireIconFull, currentScaleMode);			
 				GUI.EndGroup ();
 			}
 

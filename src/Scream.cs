@@ -82,6 +82,9 @@ public class Scream : MonoBehaviour
         {
             // The trail is emptied every frame outside a scream, so each scream starts fresh.
             screamLegacyList.Clear();
+            // The cooldown counts down once the scream is over.
+            screamCoolDownCount -= Time.deltaTime;
+            screamCoolDown = screamCoolDownCount > 0;
         }
 	}
 
@@ -126,6 +129,7 @@ public class Scream : MonoBehaviour
                 playerModel.animation.CrossFade("scream");
 
                 screamCoolDownCount = screamCoolDownMaxTimer;
+                screamCoolDown = true;
             }
             else
             {
@@ -136,9 +140,10 @@ public class Scream : MonoBehaviour
 
 		else
 		{
-			// A false argument, or a call during cooldown, clears screaming without resetting the
-			// trail.
-			screaming = false;
+			// A false argument, or a call during cooldown, ends the scream as running out of time
+			// does, which also frees PlayerControl's flag.
+			screamCount = 0;
+			Screaming();
 		}
     }
 
@@ -164,7 +169,7 @@ public class Scream : MonoBehaviour
 
 
                             //Points particle spawn
-                            SCR_Particle = Instantiate(Resources.Load("LoopPoints"), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+                            SCR_Particle = Instantiate(Resources.Load("LoopPoints"), transform.position, transform.rotation) as GameObject;
                             
                             flames.Add(SCR_Particle);
 						}

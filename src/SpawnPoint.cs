@@ -21,7 +21,7 @@ public class SpawnPoint : MonoBehaviour {
     /// </summary>
     public void Spawn(string tag, out GameObject temp)
     {
-        temp = Instantiate(Resources.Load("Prefabs/" + tag), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+        temp = Instantiate(Resources.Load("Prefabs/" + tag), transform.position, transform.rotation) as GameObject;
 
         temp.transform.position = transform.position;
 

@@ -153,7 +153,7 @@ namespace UnityEngine
 		internal const float Rad2Deg = 180f / (float)Math.PI;
 		public static float Cos(float f) { return (float)Math.Cos(f); }
 		internal static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }
-		internal static float Clamp01(float v) { return Clamp(v, 0f, 1f); }
+		public static float Clamp01(float v) { return Clamp(v, 0f, 1f); }
 		public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
 		public static float MoveTowards(float current, float target, float maxDelta)
 		{

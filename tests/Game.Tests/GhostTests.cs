@@ -25,6 +25,9 @@ public class GhostTests : GameTest
 		Run(1f);
 		Assert.True(control.velocity.x > 5 * control.velocity.z);
 		Do("Horizontal=0");
+		float gliding = Speed;
+		Engine.Frame();
+		Assert.Equal(gliding * control.glideDampening, Speed, 4);
 		Run(1f);
 		Assert.True(Speed < 0.01f);
 		Assert.Equal(1f, player.transform.position.y, 3);
@@ -123,6 +126,24 @@ public class GhostTests : GameTest
 		Assert.True(EvenOddAlgorithm.OddEvenCheck(loop, centre));
 		Assert.False(EvenOddAlgorithm.OddEvenCheck(loop, centre + new Vector3(100, 0, 0)));
 		Assert.True(player.GetComponent<Scream>().flames.Count(f => f.renderer.material.name.StartsWith("LoopSuccessFireChange")) >= 3);
+
+		// Falling straight down closes no loop, and a scream right after the last one waits for its cooldown.
+		Village(200);
+		Scream scream = player.GetComponent<Scream>();
+		player.transform.position = new Vector3(0, 10, 0);
+		Do("Scream");
+		Run(1f);
+		Assert.True(player.transform.position.y < 5f);
+		Assert.Empty(Scream.loopList);
+		Run(2.1f);
+		Assert.False(scream.IsScreaming());
+		int power = level.ghostPower;
+		Do("Scream");
+		Assert.False(scream.IsScreaming());
+		Assert.Equal(power, level.ghostPower);
+		Run(5f);
+		Do("Scream");
+		Assert.True(scream.IsScreaming());
 	}
 
 	[Fact]
@@ -215,6 +236,19 @@ public class GhostTests : GameTest
 		Assert.NotEmpty(emoticons);
 		foreach (GameObject emoticon in emoticons)
 			Assert.True((emoticon.transform.forward - (camera.transform.position - emoticon.transform.position).normalized).magnitude < 0.01f);
+
+		// A wall close on the camera's right stops the turn toward it, without swinging the camera about.
+		Village(0);
+		camera = GameObject.Find("Main Camera");
+		GameObject wall = new GameObject("Cliff");
+		wall.layer = 9;
+		wall.AddComponent<BoxCollider>().size = new Vector3(1, 20, 20);
+		wall.transform.position = camera.transform.position + new Vector3(3, 0, 0);
+		Do("RightStickH=-1");
+		Run(1f);
+		offset = camera.transform.position - player.transform.position;
+		Assert.Equal(30f, offset.magnitude, 0);
+		Assert.True(System.Math.Abs(offset.x) < 0.5f);
 	}
 
 	[Fact]
@@ -226,7 +260,7 @@ public class GhostTests : GameTest
 		Do("Vertical=1");
 		Run(0.1f);
 		Assert.True(wall.enabled);
-		Run(0.4f);
+		Run(0.2f);
 		Assert.False(wall.enabled);
 		Run(0.8f);
 		Assert.True(player.transform.position.z > 6);
@@ -243,7 +277,7 @@ public class GhostTests : GameTest
 		Run(3f);
 		Do("send LevelManager BellCollection");
 		Assert.Equal("1/4 bells", text.text);
-		Run(2f);
+		Run(5f);
 		Assert.Equal("", text.text);
 		Do("send LevelManager NunOne");
 		Assert.Equal("Nun_One", AudioController.music);

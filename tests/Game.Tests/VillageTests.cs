@@ -90,7 +90,7 @@ public class VillageTests : GameTest
 		Do("Vertical=0 Horizontal=1");
 		Run(1f);
 		Do("Vertical=-1 Horizontal=0");
-		Run(0.9f);
+		Run(0.7f);
 		Do("Vertical=0 Horizontal=-1");
 		for (int frames = 0; Scream.loopList.Count == 0 && frames < 100; frames++) Engine.Frame();
 		Do("Horizontal=0");
