@@ -18,12 +18,12 @@ public class CameraController : MonoBehaviour
 		
 		foreach(var emoticon in emoticons)
 		{	
-			// Get a vector from the camera to the object
-			Vector3 dir = Camera.main.WorldToScreenPoint(transform.TransformDirection(Vector3.forward));
-			Vector3 dotTest = emoticon.transform.position - dir;
+			// The camera's facing, and a vector from the object to the camera
+			Vector3 dir = transform.TransformDirection(Vector3.forward);
+			Vector3 dotTest = transform.position - emoticon.transform.position;
 			
-			// The sign of the dot product toggles visibility; a result of exactly zero leaves the
-			// state unchanged.
+			// An object in front of the camera is shown and one behind it hidden; a result of
+			// exactly zero leaves the state unchanged.
 			if(Vector3.Dot(dir, dotTest) < 0)
 			{
 				emoticon.active = true;

@@ -185,8 +185,7 @@ public class ChildAI : Unit
 			// standing still.
 			if (dist < 3 || idleTimer >= idleMaxTimer)
 			{
-				// Adds the range point's own y again, so the target height is twice that y.
-				wanderDest = localRangePoint.transform.position + new Vector3 (Random.Range (-range, range), localRangePoint.transform.position.y, Random.Range(-range, range));
+				wanderDest = localRangePoint.transform.position + new Vector3 (Random.Range (-range, range), 0, Random.Range(-range, range));
 				agent.SetDestination (wanderDest);
 				idleTimer = 0;
 
@@ -256,6 +255,8 @@ public class ChildAI : Unit
 	{
 		currentBehaviour = ChildBehaviour.idle;
 		atFleePoint = false;
+		// Lets the agent walk again after Flee stopped it at the flee point.
+		agent.Resume ();
 	}
 	//////////////////////////////////////
 	

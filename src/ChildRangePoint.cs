@@ -10,7 +10,7 @@ public class ChildRangePoint : MonoBehaviour
 	public static List<GameObject> childRangePointList = new List<GameObject>(); 
 
 
-	void Awake () 
+	void OnEnable () 
 	{
 	childRangePointList.Add (gameObject);
 	}
@@ -28,9 +28,8 @@ public class ChildRangePoint : MonoBehaviour
 	}
 	void OnDisable ()
 	{
-		// Any single point being disabled empties the whole list, including the others still
-		// active.
-		childRangePointList.Clear ();
+		// Only this point leaves the list; enabling it again adds it back.
+		childRangePointList.Remove (gameObject);
 	}
 
 	void OnDrawGizmos()

@@ -98,8 +98,7 @@ public class DogAI : Unit
 		{
 			if (agent.hasPath == false)
 			{					
-				// Adds the post's own y again, so the target height is twice that y.
-				Vector3 wanderDest = leashPost + new Vector3 (Random.Range (-leashLength, leashLength), leashPost.y, Random.Range (-leashLength, leashLength));
+				Vector3 wanderDest = leashPost + new Vector3 (Random.Range (-leashLength, leashLength), 0, Random.Range (-leashLength, leashLength));
 				agent.SetDestination (wanderDest);
 			}
 			

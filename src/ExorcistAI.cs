@@ -189,7 +189,7 @@ public class ExorcistAI : Unit {
 				}
 				
 				//Waits before restarting
-				yield return new WaitForSeconds((float)Random.Range(0, 1));
+				yield return new WaitForSeconds(Random.Range(0f, 1f));
 			}
 		}
 		//Checks if the limit range is true
@@ -213,7 +213,7 @@ public class ExorcistAI : Unit {
 					Vector3 wanderDest = localRangePoint.transform.position + new Vector3(Random.Range(-range, range), point.y, Random.Range(-range, range));
 					agent.SetDestination(wanderDest);
 				}
-				yield return new WaitForSeconds((float)Random.Range(0, 1));
+				yield return new WaitForSeconds(Random.Range(0f, 1f));
 			}
 		}
 	}
@@ -255,7 +255,7 @@ public class ExorcistAI : Unit {
 				if(!SoundPlayed) {
 					AudioController.Play("ExorcistAttack", transform);
 					AudioController.Play("ExorcistSFX", transform);
-					sparkles = Instantiate(Resources.Load("ExorcistCastingParticles"), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+					sparkles = Instantiate(Resources.Load("ExorcistCastingParticles"), transform.position, transform.rotation) as GameObject;
 					SoundPlayed = true;
 				}
 
@@ -273,6 +273,8 @@ public class ExorcistAI : Unit {
 				if(exorcismRadius >= maxExorciseRadius * 0.9f) {
 					currentBehaviour = ExorcistBehaviour.idle;
 					exorcise = false;
+					// The agent stopped for the cast walks again.
+					agent.Resume();
 					areaOfEffectSphere.SetActive(false);
 					scareEvent = false;
 					SoundPlayed = false;
@@ -353,7 +355,7 @@ public class ExorcistAI : Unit {
                 if( (player.transform.position - gameObject.transform.position).magnitude <= drainGhostPowerRange ) {
 					if(timer <= 0.0f) {
 						// The effect spawns at the player but is parented to the exorcist.
-						FCollect = Instantiate(Resources.Load("exorcist_collectible"), target.transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+						FCollect = Instantiate(Resources.Load("exorcist_collectible"), target.transform.position, transform.rotation) as GameObject;
 						FCollect.transform.parent = this.transform;
 						
 						levelManager.GetComponent<LevelManager>().SubtractGhostPower(drainGhostPower);

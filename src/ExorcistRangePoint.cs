@@ -9,8 +9,8 @@ public class ExorcistRangePoint : MonoBehaviour {
     public static List<GameObject> exorcistRangePointList = new List<GameObject>();
 
     // Use this for initialization
-    void Awake() {
-        // Registered in Awake so exorcists can find every point in their Start.
+    void OnEnable() {
+        // Registered in OnEnable so exorcists can find every point in their Start.
         exorcistRangePointList.Add(gameObject);
     }
 
@@ -25,9 +25,8 @@ public class ExorcistRangePoint : MonoBehaviour {
 	}
 
     void OnDisable() {
-        // Disabling any single point empties the whole shared list, including entries from other
-        // points.
-        exorcistRangePointList.Clear();
+        // Only this point leaves the shared list; enabling it again adds it back.
+        exorcistRangePointList.Remove(gameObject);
     }
 
     void OnDrawGizmos() {

@@ -108,6 +108,7 @@ public class Flame : MonoBehaviour {
 
 	//Setting the flame to deactivate
 	public void ExtinguishFlame() {
+		burninate = false;
 		isAlight = false;
 		flame.SetActive(false);
 	}

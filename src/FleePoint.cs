@@ -10,7 +10,7 @@ public class FleePoint : MonoBehaviour {
     public static bool fleePointCheck = false;
 
     // Use this for initialization
-    void Awake() {
+    void OnEnable() {
         fleePointList.Add(gameObject);
         fleePointCheck = true;
     }
@@ -26,8 +26,8 @@ public class FleePoint : MonoBehaviour {
 	}
 
     void OnDisable() {
-        // Disabling any single point empties the whole shared list.
-        fleePointList.Clear();
+        // Only this point leaves the shared list; enabling it again adds it back.
+        fleePointList.Remove(gameObject);
     }
 
     void OnDrawGizmos() {

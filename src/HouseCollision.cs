@@ -81,12 +81,12 @@ public class HouseCollision : MonoBehaviour
 					switch (r)
 					{
 						case 0:
-							temp = Instantiate (Resources.Load ("Gentleman"), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+							temp = Instantiate (Resources.Load ("Gentleman"), transform.position, transform.rotation) as GameObject;
 							temp.transform.position = gameObject.transform.FindChild("Spawn Point").transform.position;
 							temp.GetComponent<VillagerState>().currentInGameState = VillagerState.InGameState.inHouse;
 							break;
 						case 1:
-							temp = Instantiate (Resources.Load ("Lady"), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+							temp = Instantiate (Resources.Load ("Lady"), transform.position, transform.rotation) as GameObject;
 							temp.transform.position = gameObject.transform.FindChild("Spawn Point").transform.position;
 							temp.GetComponent<VillagerState>().currentInGameState = VillagerState.InGameState.inHouse;
 							break;
@@ -179,7 +179,8 @@ public class HouseCollision : MonoBehaviour
 			}
 			yield return new WaitForSeconds (spawnInterval);
 		}
-		occupants = 0;
+		// Villagers that Repopulate brought in meanwhile stay counted.
+		occupants = currentOccupants.Count;
 	}
 
 	// Repopulate houses, if villagers left over from safe point coroutine fire.

@@ -19,7 +19,7 @@ public class OnCameraCheck : MonoBehaviour
         Vector3 objectDirection = (candidate.transform.position - camera.transform.position).normalized;
 
         float dot = Vector3.Dot(camDirection, objectDirection);
-        float angle = Mathf.Cos(30);
+        float angle = Mathf.Cos(30 * Mathf.Deg2Rad);
 
         // The dot product of two unit vectors is the cosine of the angle between them, so larger
         // means nearer straight ahead.

@@ -329,7 +329,7 @@ public class VillagerAI : Unit
             // for idleMaxTimer seconds.
             if ( dist < 3 || idleTimer >= idleMaxTimer )
             {
-                wanderDest = transform.position + new Vector3( Random.Range( -idleWanderDist, idleWanderDist ), player.transform.position.y, Random.Range( -idleWanderDist, idleWanderDist ) );
+                wanderDest = transform.position + new Vector3( Random.Range( -idleWanderDist, idleWanderDist ), 0, Random.Range( -idleWanderDist, idleWanderDist ) );
                 agent.SetDestination( wanderDest );
                 idleTimer = 0;
 
@@ -404,9 +404,9 @@ public class VillagerAI : Unit
 
 
 
-            // timer counts down from idleMaxTimer while agent.speed is at or below 0.5 and
+            // timer counts down from idleMaxTimer while the agent moves at 0.5 or slower and
             // restarts otherwise. Reaching zero counts as arriving.
-            if (agent.speed <= 0.5f)
+            if (agent.velocity.magnitude <= 0.5f)
             {
                 timer -= Time.deltaTime;
             }
@@ -468,6 +468,8 @@ public class VillagerAI : Unit
         if (agent.enabled)
         {
             agent.ResetPath();
+            // Lets the agent walk again after Terrified or Faint stopped it.
+            agent.Resume();
         }
 
     }
@@ -606,7 +608,7 @@ public class VillagerAI : Unit
         {
 
             currentBehaviour++;
-            FCollect = Instantiate(Resources.Load("Collectible"), transform.position, Quaternion.Euler(transform.forward)) as GameObject;
+            FCollect = Instantiate(Resources.Load("Collectible"), transform.position, transform.rotation) as GameObject;
             FCollect.transform.position = transform.position;
         }
     }

@@ -379,7 +379,9 @@ public class VillagerGUI : MonoBehaviour {
 	
 	private void CleanUpIdleEmoticon()
 	{
-		noEmoticonsOnScreen -= 1;
+		// The slot is held only while the plane shows, so a cooldown that released it gives back none.
+		if ( emoticonPlane.renderer.enabled == true )
+			noEmoticonsOnScreen -= 1;
 		emoticonPlane.renderer.enabled = false;
 	}
 	
@@ -407,6 +409,7 @@ public class VillagerGUI : MonoBehaviour {
 	
 	private void CleanUpTerrifiedEmoticon()
 	{
+		showScaredEmoticon = false;
 		emoticonPlane.renderer.enabled = false;
 		currentScaredEmotState = ScaredEmotState.none;
 	}
@@ -435,6 +438,6 @@ public class VillagerGUI : MonoBehaviour {
 	private void CleanUpFaintEmoticon()
 	{
 		emoticonPlane.renderer.enabled = false;
-		currentScaredEmotState = ScaredEmotState.none;
+		currentFaintEmotState = FaintEmotState.none;
 	}
 }

@@ -80,7 +80,6 @@ namespace UnityEngine
 	public class Camera : Behaviour
 	{
 		public float orthographicSize = 5f;
-		internal float fieldOfView = 60f;
 
 		public static Camera main
 		{
@@ -90,14 +89,6 @@ namespace UnityEngine
 					if (g.camera != null && g.camera.enabled) return g.camera;
 				return null;
 			}
-		}
-
-		/// <summary>Perspective projection: x and y in pixels from the bottom left, z the depth in world units.</summary>
-		public Vector3 WorldToScreenPoint(Vector3 p)
-		{
-			Vector3 v = Quaternion.Inverse(transform.rotation) * (p - transform.position);
-			float h = (float)Math.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad) * v.z, w = h * Screen.width / Screen.height;
-			return new Vector3((v.x / w + 1f) * 0.5f * Screen.width, (v.y / h + 1f) * 0.5f * Screen.height, v.z);
 		}
 	}
 

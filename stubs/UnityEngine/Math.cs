@@ -149,7 +149,7 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
-		internal const float Deg2Rad = (float)Math.PI / 180f;
+		public const float Deg2Rad = (float)Math.PI / 180f;
 		internal const float Rad2Deg = 180f / (float)Math.PI;
 		public static float Cos(float f) { return (float)Math.Cos(f); }
 		internal static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }

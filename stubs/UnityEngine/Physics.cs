@@ -210,14 +210,18 @@ namespace UnityEngine
 			velocity = Vector3.zero;
 		}
 
-		/// <summary>Halts the agent where it stands; a new destination starts it again.</summary>
-		public void Stop() { ResetPath(); }
+		bool stopped;
+
+		/// <summary>Halts the agent where it stands, keeping its path; it stays halted, whatever destination it is given, until Resume.</summary>
+		public void Stop() { stopped = true; velocity = Vector3.zero; }
+
+		public void Resume() { stopped = false; }
 
 		internal void Move(float dt)
 		{
 			Vector3 to = destination - transform.position;
 			to.y = 0;
-			if (!enabled || !hasPath) return;
+			if (!enabled || !hasPath || stopped) return;
 			if (to.magnitude <= speed * dt)
 			{
 				transform.position = new Vector3(destination.x, transform.position.y, destination.z);

@@ -236,6 +236,11 @@ public class GhostTests : GameTest
 		Assert.NotEmpty(emoticons);
 		foreach (GameObject emoticon in emoticons)
 			Assert.True((emoticon.transform.forward - (camera.transform.position - emoticon.transform.position).normalized).magnitude < 0.01f);
+		GameObject behind = GameObject.Find("Emoticon_02");
+		behind.transform.position = camera.transform.position - camera.transform.forward * 5;
+		Engine.Frame();
+		Assert.False(behind.active);
+		Assert.NotNull(GameObject.Find("Emoticon_01"));
 
 		// A wall close on the camera's right stops the turn toward it, without swinging the camera about.
 		Village(0);

@@ -140,10 +140,31 @@ public class VillageTests : GameTest
 		second.transform.position = first.transform.position;
 		Run(0.1f);
 		Assert.True(second.GetComponent<Flame>().IsAlight());
+		int burnScreams = AudioController.playing.Count(p => p.EndsWith("FireScreams"));
 
 		Run(12f);
 		Assert.False(flame.IsAlight());
 		Assert.False(first.transform.FindChild("FireFab").gameObject.active);
+		Assert.Equal(burnScreams, AudioController.playing.Count(p => p.EndsWith("FireScreams")));
+
+		// Set alight while it flees, a villager stands where it is; after a while it counts as arrived and calms down.
+		Put(new Vector3(0, 1, 30));
+		GameObject third = Occupants("House_02")[0];
+		third.transform.position = new Vector3(0, 1, 40);
+		third.GetComponent<VillagerState>().currentInGameState = VillagerState.InGameState.outside;
+		third.GetComponent<VillagerState>().SetScriptsActive(true);
+		third.GetComponent<VillagerAI>().RaiseBehaviour();
+		Run(0.3f);
+		Do("send Player SetAlight");
+		player.transform.position = third.transform.position;
+		Engine.Frame();
+		Assert.True(third.GetComponent<Flame>().IsAlight());
+		Vector3 standing = third.transform.position;
+		Run(1f);
+		Assert.Equal(standing, third.transform.position);
+		Run(10f);
+		Assert.Equal(VillagerAI.VillagerBehaviour.idle, third.GetComponent<VillagerAI>().currentBehaviour);
+		Assert.False(third.GetComponent<Flame>().IsAlight());
 	}
 
 	[Fact]
@@ -159,9 +180,25 @@ public class VillageTests : GameTest
 		Run(1.5f);
 		Assert.True(Dims(villager));
 		Assert.Equal(VillagerState.InGameState.outside, villager.GetComponent<VillagerState>().currentInGameState);
+		Put(villager.transform.position + new Vector3(-100, 0, 0));
+		Run(1.5f);
+		Assert.True(Dims(villager));
 		Put(villager.transform.position + new Vector3(0, 0, 20));
 		Run(1.5f);
 		Assert.False(Dims(villager));
+
+		// Calm again, it shows an idle emoticon in view; scared once more after that one hid, it shows the fleeing one.
+		VillagerAI ai = villager.GetComponent<VillagerAI>();
+		for (int frames = 0; ai.currentBehaviour != VillagerAI.VillagerBehaviour.idle && frames < 1000; frames++) Engine.Frame();
+		Put(villager.transform.position + new Vector3(0, 0, -5));
+		for (int frames = 0; !(emoticon.enabled && emoticon.material.name.StartsWith("idleEmoticon")) && frames < 500; frames++) Engine.Frame();
+		Assert.Equal(1, VillagerGUI.noEmoticonsOnScreen);
+		for (int frames = 0; emoticon.enabled && frames < 500; frames++) Engine.Frame();
+		ai.RaiseBehaviour();
+		Engine.Frame();
+		Assert.Equal(0, VillagerGUI.noEmoticonsOnScreen);
+		Assert.True(emoticon.enabled);
+		Assert.StartsWith("fleeingEmoticon", emoticon.material.name);
 		villager.GetComponent<VillagerAI>().RaiseBehaviour();
 		Run(1f);
 		Assert.True(emoticon.enabled);
@@ -240,7 +277,7 @@ public class VillageTests : GameTest
 		Vector3 spot = free.transform.position;
 		Run(1f);
 		Assert.Contains("ExorcistMumble", AudioController.playing);
-		Put(exorcist.transform.position + new Vector3(0, 0, 10));
+		Put(exorcist.transform.position + new Vector3(0, 0, 3));
 		int drained = level.ghostPower;
 		Assert.True(drained <= 950);
 		Run(1f);
