@@ -168,8 +168,7 @@ public class ChildAI : Unit
 			while(currentBehaviour == ChildBehaviour.idle)
 			{
 			// animations.
-			Vector3 velocity = agent.velocity;
-			if (velocity.magnitude < 0.5f)
+			if (agent.velocity.magnitude < 0.5f)
 			{
 				animator.animation.CrossFade ("idle");
 			}
@@ -191,8 +190,7 @@ public class ChildAI : Unit
 
 			}
 			//movement timer
-			Vector3 idleStop = agent.velocity;
-			if (idleStop.magnitude <= 0.5f)
+			if (agent.velocity.magnitude <= 0.5f)
 			{
 				idleTimer += Time.deltaTime;
 			}

@@ -28,9 +28,7 @@ public class LineUtility : MonoBehaviour {
 				Vector3 l_TestedPointTo		= points [j];
 							
 				//Test if the lines intersect
-				bool result = Intersecting (w_PointFrom, w_PointTo, l_TestedPointFrom, l_TestedPointTo);
-				
-				if (result) {
+				if (Intersecting (w_PointFrom, w_PointTo, l_TestedPointFrom, l_TestedPointTo)) {
 					//We got a loop
 					loopStart = j - 1;
 					loopEnd = i;

@@ -47,9 +47,9 @@ public class PlayerPathGenerator : MonoBehaviour {
 
 		Pieces = cutString.Split(',');
 
-		foreach(string test in Pieces)
+		foreach(string piece in Pieces)
 		{
-			Debug.Log("FUCK " + test);
+			Debug.Log("FUCK " + piece);
 		}
 
 		outputVector.x = float.Parse(Pieces[0]);
@@ -62,17 +62,17 @@ public class PlayerPathGenerator : MonoBehaviour {
 	void OnDrawGizmos()
 	{
 		// Each point is joined to the previous one; the first is joined to the world origin
-		// because not starts at zero.
-		Vector3 not;
-		not = new Vector3();
+		// because previousPoint starts at zero.
+		Vector3 previousPoint;
+		previousPoint = new Vector3();
 		
 		
-		foreach(Vector3 pospos in playerPathpoints)
+		foreach(Vector3 point in playerPathpoints)
 		{
-			Gizmos.DrawSphere(pospos, (float)1);
+			Gizmos.DrawSphere(point, 1);
 			Gizmos.color = Color.red;
-			Gizmos.DrawLine(pospos, not);
-			not = pospos;
+			Gizmos.DrawLine(point, previousPoint);
+			previousPoint = point;
 		}
 	}
 }

@@ -31,6 +31,6 @@ public class PlayerSpawnPoint : MonoBehaviour {
     {
         Gizmos.color = Color.magenta;
         // Draws a magenta sphere of radius 3 in the editor.
-        Gizmos.DrawSphere(transform.position, (float)3);
+        Gizmos.DrawSphere(transform.position, 3);
     }
 }

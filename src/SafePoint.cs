@@ -31,7 +31,7 @@ public class SafePoint : MonoBehaviour
     void OnDrawGizmos()
     {
         Gizmos.color = Color.blue;
-        Gizmos.DrawSphere(transform.position, (float)3);
+        Gizmos.DrawSphere(transform.position, 3);
     }
 
     //Clear on Disable; empties the staticly initialized list 

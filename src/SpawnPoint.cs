@@ -31,6 +31,6 @@ public class SpawnPoint : MonoBehaviour {
     void OnDrawGizmos()
     {
         Gizmos.color = Color.red;
-        Gizmos.DrawSphere(transform.position, (float)3);
+        Gizmos.DrawSphere(transform.position, 3);
     }
 }
