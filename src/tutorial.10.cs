@@ -8,7 +8,7 @@ public partial class tutorial : uScriptLogic
       // Each external event starts by clearing relayCallCount, but only while the count is below
       // 1000. At 1000 or more it is left as it is, so that value carries into this event and into
       // later ones. For example, 999 is cleared to 0, while 1000 stays 1000.
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       // The object is stored before the relay call, so the node 8 relay runs with this event's
       // object already in the field. Enter, exit and while-inside events all write this same
@@ -23,7 +23,7 @@ public partial class tutorial : uScriptLogic
    /// </summary>
    private void Instance_OnExitTrigger_8(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_8 = e.GameObject;
       this.Relay_OnExitTrigger_8();
@@ -34,7 +34,7 @@ public partial class tutorial : uScriptLogic
    /// </summary>
    private void Instance_WhileInsideTrigger_8(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_8 = e.GameObject;
       this.Relay_WhileInsideTrigger_8();
@@ -47,7 +47,7 @@ public partial class tutorial : uScriptLogic
    /// </summary>
    private void Instance_OnEnterTrigger_9(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_9 = e.GameObject;
       this.Relay_OnEnterTrigger_9();
@@ -55,7 +55,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_9(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_9 = e.GameObject;
       this.Relay_OnExitTrigger_9();
@@ -63,7 +63,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_9(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_9 = e.GameObject;
       this.Relay_WhileInsideTrigger_9();
@@ -71,7 +71,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_10(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_10 = e.GameObject;
       this.Relay_OnEnterTrigger_10();
@@ -79,7 +79,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_10(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_10 = e.GameObject;
       this.Relay_OnExitTrigger_10();
@@ -87,7 +87,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_10(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_10 = e.GameObject;
       this.Relay_WhileInsideTrigger_10();
@@ -95,7 +95,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_22(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_22 = e.GameObject;
       this.Relay_OnEnterTrigger_22();
@@ -103,7 +103,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_22(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_22 = e.GameObject;
       this.Relay_OnExitTrigger_22();
@@ -111,7 +111,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_22(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_22 = e.GameObject;
       this.Relay_WhileInsideTrigger_22();
@@ -119,7 +119,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_44(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_44 = e.GameObject;
       this.Relay_OnEnterTrigger_44();
@@ -127,7 +127,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_44(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_44 = e.GameObject;
       this.Relay_OnExitTrigger_44();
@@ -135,7 +135,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_44(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_44 = e.GameObject;
       this.Relay_WhileInsideTrigger_44();
@@ -143,7 +143,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_80(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_80 = e.GameObject;
       this.Relay_OnEnterTrigger_80();
@@ -151,7 +151,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_80(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_80 = e.GameObject;
       this.Relay_OnExitTrigger_80();
@@ -159,7 +159,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_80(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_80 = e.GameObject;
       this.Relay_WhileInsideTrigger_80();
@@ -167,7 +167,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_86(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_86 = e.GameObject;
       this.Relay_OnEnterTrigger_86();
@@ -175,7 +175,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_86(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_86 = e.GameObject;
       this.Relay_OnExitTrigger_86();
@@ -183,7 +183,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_86(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_86 = e.GameObject;
       this.Relay_WhileInsideTrigger_86();
@@ -191,7 +191,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
       this.Relay_OnEnterTrigger_100();
@@ -199,7 +199,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
       this.Relay_OnExitTrigger_100();
@@ -207,7 +207,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_100(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_100 = e.GameObject;
       this.Relay_WhileInsideTrigger_100();
@@ -215,7 +215,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_106(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_106 = e.GameObject;
       this.Relay_OnEnterTrigger_106();
@@ -223,7 +223,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_106(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_106 = e.GameObject;
       this.Relay_OnExitTrigger_106();
@@ -231,7 +231,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_106(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_106 = e.GameObject;
       this.Relay_WhileInsideTrigger_106();
@@ -239,7 +239,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_115(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_115 = e.GameObject;
       this.Relay_OnEnterTrigger_115();
@@ -247,7 +247,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_115(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_115 = e.GameObject;
       this.Relay_OnExitTrigger_115();
@@ -255,7 +255,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_115(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_115 = e.GameObject;
       this.Relay_WhileInsideTrigger_115();
@@ -263,7 +263,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnEnterTrigger_146(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_146 = e.GameObject;
       this.Relay_OnEnterTrigger_146();
@@ -271,7 +271,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_146(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_146 = e.GameObject;
       this.Relay_OnExitTrigger_146();
@@ -279,7 +279,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_146(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_146 = e.GameObject;
       this.Relay_WhileInsideTrigger_146();
@@ -292,28 +292,28 @@ public partial class tutorial : uScriptLogic
    /// </summary>
    private void Instance_OnUpdate_201(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnUpdate_201();
    }
 
    private void Instance_OnLateUpdate_201(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnLateUpdate_201();
    }
 
    private void Instance_OnFixedUpdate_201(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnFixedUpdate_201();
    }
 
    private void Instance_OnEnterTrigger_219(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_219 = e.GameObject;
       this.Relay_OnEnterTrigger_219();
@@ -321,7 +321,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnExitTrigger_219(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_219 = e.GameObject;
       this.Relay_OnExitTrigger_219();
@@ -329,7 +329,7 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_WhileInsideTrigger_219(object o, uScript_Triggers.TriggerEventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.event_UnityEngine_GameObject_GameObject_219 = e.GameObject;
       this.Relay_WhileInsideTrigger_219();
@@ -337,21 +337,21 @@ public partial class tutorial : uScriptLogic
 
    private void Instance_OnUpdate_225(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnUpdate_225();
    }
 
    private void Instance_OnLateUpdate_225(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnLateUpdate_225();
    }
 
    private void Instance_OnFixedUpdate_225(object o, EventArgs e)
    {
-      if (this.relayCallCount < 1000)
+      if (this.relayCallCount < MaxRelayCallCount)
          this.relayCallCount = 0;
       this.Relay_OnFixedUpdate_225();
    }
@@ -1085,11 +1085,11 @@ public partial class tutorial : uScriptLogic
       // Copies the object stored by the node 0 trigger handler into the player local. It takes the
       // field as last written, so the order of assignment before this relay matters.
       this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_0;
-      // The casts make this comparison use Unity's equality for UnityEngine.Object, under which a
+      // This comparison uses Unity's equality for UnityEngine.Object, under which a
       // destroyed object equals null. A destroyed previous player therefore counts as different
       // from a live one. While m_RegisteredForEvents is false, the previous reference is refreshed
       // even when the player has not changed.
-      if ((UnityEngine.Object) this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object) this.local_Player_UnityEngine_GameObject || !this.m_RegisteredForEvents)
+      if (this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject || !this.m_RegisteredForEvents)
       {
          // Only the previous reference is updated. Nothing else in this method depends on which
          // way the branch goes.

@@ -171,7 +171,7 @@ using UnityEngine;
 				// When reached from Relay_OnEnterTrigger_80 the previous copy is already current.
 				// This block then changes nothing unless m_RegisteredForEvents is false, and then
 				// it only reassigns the same reference.
-				if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+				if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 					|| !this.m_RegisteredForEvents )
 				{
 					this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -321,10 +321,10 @@ using UnityEngine;
 			// Stored before the comparison runs, because Relay_In_78 reads this field as A.
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_80;
 
-			// The casts select UnityEngine.Object's equality operator, which treats a destroyed
+			// UnityEngine.Object's equality operator treats a destroyed
 			// object as equal to null. The previous copy is refreshed when the player changes, and
 			// on every call while m_RegisteredForEvents is false.
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -346,7 +346,7 @@ using UnityEngine;
             }
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_80;
 
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -367,7 +367,7 @@ using UnityEngine;
             }
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_80;
 
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -677,7 +677,7 @@ using UnityEngine;
 			// Stored before Relay_In_87 runs, because that relay reads this field as A.
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_86;
 
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -698,7 +698,7 @@ using UnityEngine;
             }
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_86;
 
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -718,7 +718,7 @@ using UnityEngine;
             }
 			this.local_Player_UnityEngine_GameObject = this.event_UnityEngine_GameObject_GameObject_86;
 
-			if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+			if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 				|| !this.m_RegisteredForEvents )
 			{
 				this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;
@@ -737,7 +737,7 @@ using UnityEngine;
 		
 				// Reached from Relay_OnEnterTrigger_86, the previous copy is already current. This
 				// block changes nothing unless m_RegisteredForEvents is false.
-				if( (UnityEngine.Object)this.local_Player_UnityEngine_GameObject_previous != (UnityEngine.Object)this.local_Player_UnityEngine_GameObject
+				if( this.local_Player_UnityEngine_GameObject_previous != this.local_Player_UnityEngine_GameObject
 					|| !this.m_RegisteredForEvents )
 				{
 					this.local_Player_UnityEngine_GameObject_previous = this.local_Player_UnityEngine_GameObject;

@@ -30,13 +30,13 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_129_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_129_UnityEngine_GameObject));
+         local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
          }
 
 
          // The current value is read on every call, so a change to the object between calls is
          // picked up.
-         local_129_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_129_UnityEngine_GameObject));
+         local_129_UnityEngine_GameObject_target[0] = local_129_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -77,11 +77,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_129_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_129_UnityEngine_GameObject));
+         local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
          }
 
 
-         local_129_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_129_UnityEngine_GameObject));
+         local_129_UnityEngine_GameObject_target[0] = local_129_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -113,7 +113,7 @@ public partial class tutorial : uScriptLogic
 
          {
             // Copy the results of the property get to the member parameters that will be used to "set" our action.
-            logic_uScriptCon_CompareBool_Bool_128 = (System.Boolean) property_dashing_Detox_ScriptEditor_Parameter_dashing_127_Get_Refresh();
+            logic_uScriptCon_CompareBool_Bool_128 = property_dashing_Detox_ScriptEditor_Parameter_dashing_127_Get_Refresh();
 
 
 
@@ -194,11 +194,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_131_UnityEngine_GameObject_previous != local_131_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_131_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_131_UnityEngine_GameObject));
+         local_131_UnityEngine_GameObject_previous = local_131_UnityEngine_GameObject;
          }
 
 
-         local_131_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_131_UnityEngine_GameObject));
+         local_131_UnityEngine_GameObject_target[0] = local_131_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -232,11 +232,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_131_UnityEngine_GameObject_previous != local_131_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_131_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_131_UnityEngine_GameObject));
+         local_131_UnityEngine_GameObject_previous = local_131_UnityEngine_GameObject;
          }
 
 
-         local_131_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_131_UnityEngine_GameObject));
+         local_131_UnityEngine_GameObject_target[0] = local_131_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -265,7 +265,7 @@ public partial class tutorial : uScriptLogic
 
          {
             // Copy the results of the property get to the member parameters that will be used to "set" our action.
-            logic_uScriptCon_CompareBool_Bool_132 = (System.Boolean) property_dashing_Detox_ScriptEditor_Parameter_dashing_133_Get_Refresh();
+            logic_uScriptCon_CompareBool_Bool_132 = property_dashing_Detox_ScriptEditor_Parameter_dashing_133_Get_Refresh();
 
 
 
@@ -342,11 +342,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_138_UnityEngine_GameObject_previous != local_138_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_138_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_138_UnityEngine_GameObject));
+         local_138_UnityEngine_GameObject_previous = local_138_UnityEngine_GameObject;
          }
 
 
-         local_138_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_138_UnityEngine_GameObject));
+         local_138_UnityEngine_GameObject_target[0] = local_138_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -379,11 +379,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_138_UnityEngine_GameObject_previous != local_138_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_138_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_138_UnityEngine_GameObject));
+         local_138_UnityEngine_GameObject_previous = local_138_UnityEngine_GameObject;
          }
 
 
-         local_138_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_138_UnityEngine_GameObject));
+         local_138_UnityEngine_GameObject_target[0] = local_138_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -412,7 +412,7 @@ public partial class tutorial : uScriptLogic
 
          {
             // Copy the results of the property get to the member parameters that will be used to "set" our action.
-            logic_uScriptCon_CompareBool_Bool_135 = (System.Boolean) property_dashing_Detox_ScriptEditor_Parameter_dashing_136_Get_Refresh();
+            logic_uScriptCon_CompareBool_Bool_135 = property_dashing_Detox_ScriptEditor_Parameter_dashing_136_Get_Refresh();
 
 
 
@@ -488,11 +488,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_139_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_139_UnityEngine_GameObject));
+         local_139_UnityEngine_GameObject_previous = local_139_UnityEngine_GameObject;
          }
 
 
-         local_139_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_139_UnityEngine_GameObject));
+         local_139_UnityEngine_GameObject_target[0] = local_139_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -525,11 +525,11 @@ public partial class tutorial : uScriptLogic
          // Cache-out (target object) for the next time this node is called.
          if (local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_139_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_139_UnityEngine_GameObject));
+         local_139_UnityEngine_GameObject_previous = local_139_UnityEngine_GameObject;
          }
 
 
-         local_139_UnityEngine_GameObject_target[0] = ((UnityEngine.GameObject)(local_139_UnityEngine_GameObject));
+         local_139_UnityEngine_GameObject_target[0] = local_139_UnityEngine_GameObject;
 
 
          // Sets the input parameters for the corresponding properties of the Move To Location Relative node.
@@ -842,7 +842,7 @@ public partial class tutorial : uScriptLogic
       // Cache the target object for the next call.
       if (local_Player_UnityEngine_GameObject_previous != local_Player_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
-      local_Player_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_Player_UnityEngine_GameObject));
+      local_Player_UnityEngine_GameObject_previous = local_Player_UnityEngine_GameObject;
       }
       // Only entering the zone starts logic. Exit and while-inside only update the stored object.
       Relay_In_149();
@@ -859,7 +859,7 @@ public partial class tutorial : uScriptLogic
       // Cache the target object for the next call.
       if (local_Player_UnityEngine_GameObject_previous != local_Player_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
-      local_Player_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_Player_UnityEngine_GameObject));
+      local_Player_UnityEngine_GameObject_previous = local_Player_UnityEngine_GameObject;
       }
    }
 
@@ -874,7 +874,7 @@ public partial class tutorial : uScriptLogic
       // Cache the target object for the next call.
       if (local_Player_UnityEngine_GameObject_previous != local_Player_UnityEngine_GameObject || !m_RegisteredForEvents)
       {
-      local_Player_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_Player_UnityEngine_GameObject));
+      local_Player_UnityEngine_GameObject_previous = local_Player_UnityEngine_GameObject;
       }
    }
 
@@ -890,7 +890,7 @@ public partial class tutorial : uScriptLogic
 
          {
             // Copy the results of the property get to the member parameters that will be used to "set" our action.
-            logic_uScriptCon_CompareBool_Bool_147 = (System.Boolean) property_dashing_Detox_ScriptEditor_Parameter_dashing_148_Get_Refresh();
+            logic_uScriptCon_CompareBool_Bool_147 = property_dashing_Detox_ScriptEditor_Parameter_dashing_148_Get_Refresh();
 
 
 
@@ -950,12 +950,12 @@ public partial class tutorial : uScriptLogic
          // Cache the target object for comparison.
          if (local_Player_UnityEngine_GameObject_previous != local_Player_UnityEngine_GameObject || !m_RegisteredForEvents)
          {
-         local_Player_UnityEngine_GameObject_previous = ((UnityEngine.GameObject)(local_Player_UnityEngine_GameObject));
+         local_Player_UnityEngine_GameObject_previous = local_Player_UnityEngine_GameObject;
          }
 
          // The object is read when the comparison runs, so an exit or stay event that changed it
          // earlier is what gets compared.
-         logic_uScriptCon_CompareGameObjects_A_149 = (UnityEngine.GameObject) local_Player_UnityEngine_GameObject;
+         logic_uScriptCon_CompareGameObjects_A_149 = local_Player_UnityEngine_GameObject;
 
 
          // Execute the node. 

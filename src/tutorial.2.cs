@@ -29,8 +29,8 @@ public partial class tutorial : uScriptLogic {
    /// <summary>
    /// This delay holds the first camera switch for 6 seconds before the sequence goes on.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_23 = (float)6;
-   private bool logic_uScriptAct_Delay_Immediate_23 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_23 = 6;
+   private bool logic_uScriptAct_Delay_Immediate_23 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_23 = true;
    private uScriptAct_SwitchCameras logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_24 = new uScriptAct_SwitchCameras( );
    private bool logic_uScriptAct_SwitchCameras_EnableAudioListener_24 = true;
@@ -63,8 +63,8 @@ public partial class tutorial : uScriptLogic {
    /// <summary>
    /// At 15 seconds this is the longest fixed wait in the sequence.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_37 = (float)15;
-   private bool logic_uScriptAct_Delay_Immediate_37 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_37 = 15;
+   private bool logic_uScriptAct_Delay_Immediate_37 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_37 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_38 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_38 = new UnityEngine.GameObject [] { null };
@@ -79,32 +79,32 @@ public partial class tutorial : uScriptLogic {
    /// Most hint images stay up for 5 seconds between being toggled on and off. The longer 7- and
    /// 10-second delays elsewhere give particular hints more time.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_39 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_39 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_39 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_39 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_39 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_40 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_40 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_40 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_40 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_41 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_41 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_41 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_41 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_41 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_41 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_42 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_42 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_42 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_42 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_43 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_43 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_43 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_43 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_43 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_43 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_45 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_45 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_45 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_45 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_46 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_46 = (float)7;
-   private bool logic_uScriptAct_Delay_Immediate_46 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_46 = 7;
+   private bool logic_uScriptAct_Delay_Immediate_46 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_46 = true;
    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48 = new uScriptCon_CompareGameObjects( );
    private bool logic_uScriptCon_CompareGameObjects_CompareByName_48 = true;
@@ -124,16 +124,16 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_54 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_54 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_55 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_55 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_55 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_55 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_55 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_55 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_56 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_56 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_56 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_56 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_57 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_57 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_57 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_57 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_57 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_57 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_58 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_58 = new UnityEngine.GameObject [] { null };
@@ -143,8 +143,8 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_59 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_59 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_60 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_60 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_60 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_60 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_60 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_60 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_62 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_62 = new UnityEngine.GameObject [] { null };
@@ -161,12 +161,12 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_66 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_66 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_67 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_67 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_67 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_67 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_67 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_67 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_68 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_68 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_68 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_68 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_68 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_68 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_70 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_70 = new UnityEngine.GameObject [] { null };
@@ -176,8 +176,8 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_71 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_71 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_72 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_72 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_72 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_72 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_72 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_72 = true;
    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_78 = new uScriptCon_CompareGameObjects( );
    private bool logic_uScriptCon_CompareGameObjects_CompareByName_78 = true;
@@ -191,15 +191,15 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_81 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_81 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_82 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_82 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_82 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_82 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_82 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_82 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_83 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_83 = new UnityEngine.GameObject [] { null };
    private bool logic_uScriptAct_Toggle_Out_83 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_84 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_84 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_84 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_84 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_84 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_84 = true;
    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_87 = new uScriptCon_CompareGameObjects( );
    private bool logic_uScriptCon_CompareGameObjects_CompareByName_87 = true;
@@ -218,15 +218,15 @@ public partial class tutorial : uScriptLogic {
    /// <summary>
    /// This velocity is zero on every axis, so the step stops the rigidbody rather than pushing it.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_92 = new Vector3( (float)0, (float)0, (float)0 );
+   private UnityEngine.Vector3 logic_uScriptAct_SetRigidbodyVelocity_Velocity_92 = new Vector3( 0, 0, 0 );
    private bool logic_uScriptAct_SetRigidbodyVelocity_Out_92 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_93 = new uScriptCon_Gate( );
    /// <summary>
    /// The gate starts open and has an auto-close count of 1. This lets exactly one signal pass
    /// before the gate shuts, which stops a repeated trigger from replaying the steps behind it.
    /// </summary>
-   private bool logic_uScriptCon_Gate_StartOpen_93 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_93 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_93 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_93 = 1;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94 = new uScriptCon_CompareBool( );
    private bool logic_uScriptCon_CompareBool_True_94 = true;
    private bool logic_uScriptCon_CompareBool_False_94 = true;
@@ -246,15 +246,15 @@ public partial class tutorial : uScriptLogic {
    /// <summary>
    /// At 10 seconds, this hint stays twice as long as the usual 5.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_102 = (float)10;
-   private bool logic_uScriptAct_Delay_Immediate_102 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_102 = 10;
+   private bool logic_uScriptAct_Delay_Immediate_102 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_102 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103 = new uScriptCon_CompareInt( );
    /// <summary>
    /// Each integer comparison against 300 uses the same threshold. Edit them as a set, or the
    /// branches they guard will disagree about when the limit is reached.
    /// </summary>
-   private System.Int32 logic_uScriptCon_CompareInt_B_103 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_103 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_103 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_103 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_103 = true;
@@ -262,23 +262,23 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_103 = true;
    private bool logic_uScriptCon_CompareInt_LessThan_103 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_104 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_104 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_104 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_104 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_104 = 1;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_108 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_108 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_108 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_108 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_109 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_109 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_109 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_109 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_109 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_109 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_110 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_110 = new UnityEngine.GameObject [] { null };
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_110 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_110 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_111 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_111 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_111 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_111 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_111 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_111 = true;
    private uScriptCon_CompareGameObjects logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_112 = new uScriptCon_CompareGameObjects( );
    private bool logic_uScriptCon_CompareGameObjects_CompareByName_112 = true;
@@ -299,11 +299,11 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_119 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_119 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_120 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_120 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_120 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_120 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_120 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_120 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_123 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_123 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_123 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_123 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_123 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_123 = true;
@@ -321,14 +321,14 @@ public partial class tutorial : uScriptLogic {
    /// All four relative moves share the same offset and time; change them together to keep the
    /// steps matching.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_124 = new Vector3( (float)0, (float)-4, (float)0 );
-   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_124 = (float)0.5;
+   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_124 = new Vector3( 0, -4, 0 );
+   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_124 = 0.5f;
    private bool logic_uScriptAct_MoveToLocationRelative_Out_124 = true;
    private bool logic_uScriptAct_MoveToLocationRelative_Cancelled_124 = true;
    private uScriptAct_MoveToLocationRelative logic_uScriptAct_MoveToLocationRelative_uScriptAct_MoveToLocationRelative_126 = new uScriptAct_MoveToLocationRelative( );
     UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationRelative_targetArray_126 = new UnityEngine.GameObject [] {  };
-   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_126 = new Vector3( (float)0, (float)-4, (float)0 );
-   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_126 = (float)0.5;
+   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_126 = new Vector3( 0, -4, 0 );
+   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_126 = 0.5f;
    private bool logic_uScriptAct_MoveToLocationRelative_Out_126 = true;
    private bool logic_uScriptAct_MoveToLocationRelative_Cancelled_126 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_128 = new uScriptCon_CompareBool( );
@@ -336,8 +336,8 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_False_128 = true;
    private uScriptAct_MoveToLocationRelative logic_uScriptAct_MoveToLocationRelative_uScriptAct_MoveToLocationRelative_130 = new uScriptAct_MoveToLocationRelative( );
     UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationRelative_targetArray_130 = new UnityEngine.GameObject [] {  };
-   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_130 = new Vector3( (float)0, (float)-4, (float)0 );
-   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_130 = (float)0.5;
+   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_130 = new Vector3( 0, -4, 0 );
+   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_130 = 0.5f;
    private bool logic_uScriptAct_MoveToLocationRelative_Out_130 = true;
    private bool logic_uScriptAct_MoveToLocationRelative_Cancelled_130 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_132 = new uScriptCon_CompareBool( );
@@ -345,8 +345,8 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_False_132 = true;
    private uScriptAct_MoveToLocationRelative logic_uScriptAct_MoveToLocationRelative_uScriptAct_MoveToLocationRelative_134 = new uScriptAct_MoveToLocationRelative( );
     UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationRelative_targetArray_134 = new UnityEngine.GameObject [] {  };
-   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_134 = new Vector3( (float)0, (float)-4, (float)0 );
-   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_134 = (float)0.5;
+   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_134 = new Vector3( 0, -4, 0 );
+   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_134 = 0.5f;
    private bool logic_uScriptAct_MoveToLocationRelative_Out_134 = true;
    private bool logic_uScriptAct_MoveToLocationRelative_Cancelled_134 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_135 = new uScriptCon_CompareBool( );
@@ -354,15 +354,15 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_False_135 = true;
    private uScriptAct_MoveToLocationRelative logic_uScriptAct_MoveToLocationRelative_uScriptAct_MoveToLocationRelative_137 = new uScriptAct_MoveToLocationRelative( );
     UnityEngine.GameObject[] logic_uScriptAct_MoveToLocationRelative_targetArray_137 = new UnityEngine.GameObject [] {  };
-   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_137 = new Vector3( (float)0, (float)-4, (float)0 );
-   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_137 = (float)0.5;
+   private UnityEngine.Vector3 logic_uScriptAct_MoveToLocationRelative_location_137 = new Vector3( 0, -4, 0 );
+   private System.Single logic_uScriptAct_MoveToLocationRelative_totalTime_137 = 0.5f;
    private bool logic_uScriptAct_MoveToLocationRelative_Out_137 = true;
    private bool logic_uScriptAct_MoveToLocationRelative_Cancelled_137 = true;
    private uScriptAct_Rotate logic_uScriptAct_Rotate_uScriptAct_Rotate_141 = new uScriptAct_Rotate( );
     UnityEngine.GameObject[] logic_uScriptAct_Rotate_Target_141 = new UnityEngine.GameObject [] { null };
-   private System.Single logic_uScriptAct_Rotate_Degrees_141 = (float)15;
+   private System.Single logic_uScriptAct_Rotate_Degrees_141 = 15;
    private System.String logic_uScriptAct_Rotate_Axis_141 = @"Z";
-   private System.Single logic_uScriptAct_Rotate_Seconds_141 = (float)0.2;
+   private System.Single logic_uScriptAct_Rotate_Seconds_141 = 0.2f;
    private bool logic_uScriptAct_Rotate_Out_141 = true;
    private uScriptAct_Rotate logic_uScriptAct_Rotate_uScriptAct_Rotate_142 = new uScriptAct_Rotate( );
     UnityEngine.GameObject[] logic_uScriptAct_Rotate_Target_142 = new UnityEngine.GameObject [] { null };
@@ -370,17 +370,17 @@ public partial class tutorial : uScriptLogic {
    /// These two swings cancel out: 15 degrees followed by −15 degrees about Z leaves a net turn of
    /// zero. Keep their sizes equal and their signs opposite, or the object ends tilted.
    /// </summary>
-   private System.Single logic_uScriptAct_Rotate_Degrees_142 = (float)-15;
+   private System.Single logic_uScriptAct_Rotate_Degrees_142 = -15;
    private System.String logic_uScriptAct_Rotate_Axis_142 = @"Z";
-   private System.Single logic_uScriptAct_Rotate_Seconds_142 = (float)0.2;
+   private System.Single logic_uScriptAct_Rotate_Seconds_142 = 0.2f;
    private bool logic_uScriptAct_Rotate_Out_142 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_143 = new uScriptAct_Delay( );
    /// <summary>
    /// This 0.2-second wait matches the 0.2-second rotation before it. Changing one without the
    /// other makes the next rotation start before or after the previous one ends.
    /// </summary>
-   private System.Single logic_uScriptAct_Delay_Duration_143 = (float)0.2;
-   private bool logic_uScriptAct_Delay_Immediate_143 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_143 = 0.2f;
+   private bool logic_uScriptAct_Delay_Immediate_143 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_143 = true;
    /// <summary>
    /// This is another −15 degree, 0.2-second turn about Z. Together with the +15 and −15 turns
@@ -388,13 +388,13 @@ public partial class tutorial : uScriptLogic {
    /// </summary>
    private uScriptAct_Rotate logic_uScriptAct_Rotate_uScriptAct_Rotate_144 = new uScriptAct_Rotate( );
     UnityEngine.GameObject[] logic_uScriptAct_Rotate_Target_144 = new UnityEngine.GameObject [] { null };
-   private System.Single logic_uScriptAct_Rotate_Degrees_144 = (float)-15;
+   private System.Single logic_uScriptAct_Rotate_Degrees_144 = -15;
    private System.String logic_uScriptAct_Rotate_Axis_144 = @"Z";
-   private System.Single logic_uScriptAct_Rotate_Seconds_144 = (float)0.2;
+   private System.Single logic_uScriptAct_Rotate_Seconds_144 = 0.2f;
    private bool logic_uScriptAct_Rotate_Out_144 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_145 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_145 = (float)0.2;
-   private bool logic_uScriptAct_Delay_Immediate_145 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_145 = 0.2f;
+   private bool logic_uScriptAct_Delay_Immediate_145 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_145 = true;
    private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147 = new uScriptCon_CompareBool( );
    private bool logic_uScriptCon_CompareBool_True_147 = true;
@@ -404,10 +404,10 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareGameObjects_Same_149 = true;
    private bool logic_uScriptCon_CompareGameObjects_Different_149 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_152 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_152 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_152 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_152 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_152 = 1;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_153 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_153 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_153 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_153 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_153 = true;
@@ -418,7 +418,7 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_True_156 = true;
    private bool logic_uScriptCon_CompareBool_False_156 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_161 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_161 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_161 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_161 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_161 = true;
@@ -429,10 +429,10 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_True_163 = true;
    private bool logic_uScriptCon_CompareBool_False_163 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_164 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_164 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_164 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_164 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_164 = 1;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_165 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_165 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_165 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_165 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_165 = true;
@@ -446,7 +446,7 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_True_169 = true;
    private bool logic_uScriptCon_CompareBool_False_169 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_170 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_170 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_170 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_170 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_170 = true;
@@ -454,10 +454,10 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_170 = true;
    private bool logic_uScriptCon_CompareInt_LessThan_170 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_172 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_172 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_172 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_172 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_172 = 1;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_173 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_173 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_173 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_173 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_173 = true;
@@ -468,7 +468,7 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_True_176 = true;
    private bool logic_uScriptCon_CompareBool_False_176 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_177 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_177 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_177 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_177 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_177 = true;
@@ -476,10 +476,10 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_177 = true;
    private bool logic_uScriptCon_CompareInt_LessThan_177 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_179 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_179 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_179 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_179 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_179 = 1;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_180 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_180 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_180 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_180 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_180 = true;
@@ -490,7 +490,7 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareBool_True_183 = true;
    private bool logic_uScriptCon_CompareBool_False_183 = true;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_184 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_184 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_184 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_184 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_184 = true;
@@ -498,10 +498,10 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_184 = true;
    private bool logic_uScriptCon_CompareInt_LessThan_184 = true;
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_186 = new uScriptCon_Gate( );
-   private bool logic_uScriptCon_Gate_StartOpen_186 = (bool)true;
-   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_186 = (int)1;
+   private bool logic_uScriptCon_Gate_StartOpen_186 = true;
+   private System.Int32 logic_uScriptCon_Gate_AutoCloseCount_186 = 1;
    private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187 = new uScriptCon_CompareInt( );
-   private System.Int32 logic_uScriptCon_CompareInt_B_187 = (int)300;
+   private System.Int32 logic_uScriptCon_CompareInt_B_187 = 300;
    private bool logic_uScriptCon_CompareInt_GreaterThan_187 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_187 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_187 = true;
@@ -513,8 +513,8 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_192 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_192 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_193 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_193 = (float)7;
-   private bool logic_uScriptAct_Delay_Immediate_193 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_193 = 7;
+   private bool logic_uScriptAct_Delay_Immediate_193 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_193 = true;
    private uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_194 = new uScriptAct_PlayAudioSource( );
    UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_194 = new UnityEngine.GameObject [] { null };
@@ -527,7 +527,7 @@ public partial class tutorial : uScriptLogic {
    /// This comparison uses 20 rather than the 300 used by the other integer checks, so it branches
    /// on a separate, much lower threshold.
    /// </summary>
-   private System.Int32 logic_uScriptCon_CompareInt_B_198 = (int)20;
+   private System.Int32 logic_uScriptCon_CompareInt_B_198 = 20;
    private bool logic_uScriptCon_CompareInt_GreaterThan_198 = true;
    private bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_198 = true;
    private bool logic_uScriptCon_CompareInt_EqualTo_198 = true;
@@ -539,20 +539,20 @@ public partial class tutorial : uScriptLogic {
    System.String[] logic_uScriptAct_ToggleComponent_ComponentName_199 = new System.String [] {"GUITexture"};
    private bool logic_uScriptAct_ToggleComponent_Out_199 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_200 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_200 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_200 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_200 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_200 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_200 = true;
    private uScriptAct_AttachToGameObject logic_uScriptAct_AttachToGameObject_uScriptAct_AttachToGameObject_202 = new uScriptAct_AttachToGameObject( );
    /// <summary>
    /// The zero offset and zero rotation attach the object at exactly the parent's position and
    /// orientation.
    /// </summary>
-   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeOffset_202 = new Vector3( (float)0, (float)0, (float)0 );
-   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeRotation_202 = new Vector3( (float)0, (float)0, (float)0 );
+   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeOffset_202 = new Vector3( 0, 0, 0 );
+   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeRotation_202 = new Vector3( 0, 0, 0 );
    private bool logic_uScriptAct_AttachToGameObject_Out_202 = true;
    private uScriptAct_AttachToGameObject logic_uScriptAct_AttachToGameObject_uScriptAct_AttachToGameObject_203 = new uScriptAct_AttachToGameObject( );
-   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeOffset_203 = new Vector3( (float)0, (float)0, (float)0 );
-   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeRotation_203 = new Vector3( (float)0, (float)0, (float)0 );
+   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeOffset_203 = new Vector3( 0, 0, 0 );
+   private UnityEngine.Vector3 logic_uScriptAct_AttachToGameObject_RelativeRotation_203 = new Vector3( 0, 0, 0 );
    private bool logic_uScriptAct_AttachToGameObject_Out_203 = true;
    private uScriptAct_ToggleComponent logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_205 = new uScriptAct_ToggleComponent( );
     UnityEngine.GameObject[] logic_uScriptAct_ToggleComponent_Target_205 = new UnityEngine.GameObject [] { null };
@@ -584,8 +584,8 @@ public partial class tutorial : uScriptLogic {
    private bool logic_uScriptCon_CompareGameObjects_Same_211 = true;
    private bool logic_uScriptCon_CompareGameObjects_Different_211 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_212 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_212 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_212 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_212 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_212 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_212 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_213 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_213 = new UnityEngine.GameObject [] { null };
@@ -597,8 +597,8 @@ public partial class tutorial : uScriptLogic {
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_215 = new UnityEngine.GameObject [] { null };
    private bool logic_uScriptAct_Toggle_Out_215 = true;
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_216 = new uScriptAct_Delay( );
-   private System.Single logic_uScriptAct_Delay_Duration_216 = (float)5;
-   private bool logic_uScriptAct_Delay_Immediate_216 = (bool)true;
+   private System.Single logic_uScriptAct_Delay_Duration_216 = 5;
+   private bool logic_uScriptAct_Delay_Immediate_216 = true;
    private bool logic_uScriptAct_Delay_AfterDelay_216 = true;
    private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_217 = new uScriptAct_Toggle( );
    UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_217 = new UnityEngine.GameObject [] { null };
@@ -613,10 +613,10 @@ public partial class tutorial : uScriptLogic {
    /// after a 0.2-second hold, so 1.2 seconds in all before it finishes.
    /// </summary>
    private uScriptAct_CameraFade.FadeDirection logic_uScriptAct_CameraFade_Direction_222 = uScriptAct_CameraFade.FadeDirection.From;
-   private System.Single logic_uScriptAct_CameraFade_FadeTime_222 = (float)1;
-   private System.Single logic_uScriptAct_CameraFade_HoldTime_222 = (float)0.2;
-   private UnityEngine.Color logic_uScriptAct_CameraFade_FadeColor_222 = new Color( (float)0, (float)0, (float)0, (float)1 );
-   private bool logic_uScriptAct_CameraFade_Immediate_222 = (bool)true;
+   private System.Single logic_uScriptAct_CameraFade_FadeTime_222 = 1;
+   private System.Single logic_uScriptAct_CameraFade_HoldTime_222 = 0.2f;
+   private UnityEngine.Color logic_uScriptAct_CameraFade_FadeColor_222 = new Color( 0, 0, 0, 1 );
+   private bool logic_uScriptAct_CameraFade_Immediate_222 = true;
    private bool logic_uScriptAct_CameraFade_FadeFinished_222 = true;
    private uScriptAct_LoadMaterial logic_uScriptAct_LoadMaterial_uScriptAct_LoadMaterial_223 = new uScriptAct_LoadMaterial( );
    /// <summary>
@@ -631,22 +631,22 @@ public partial class tutorial : uScriptLogic {
    /// </summary>
    private uScriptAct_CameraFade logic_uScriptAct_CameraFade_uScriptAct_CameraFade_226 = new uScriptAct_CameraFade( );
    private uScriptAct_CameraFade.FadeDirection logic_uScriptAct_CameraFade_Direction_226 = uScriptAct_CameraFade.FadeDirection.From;
-   private System.Single logic_uScriptAct_CameraFade_FadeTime_226 = (float)1;
-   private System.Single logic_uScriptAct_CameraFade_HoldTime_226 = (float)0.2;
-   private UnityEngine.Color logic_uScriptAct_CameraFade_FadeColor_226 = new Color( (float)0, (float)0, (float)0, (float)1 );
-   private bool logic_uScriptAct_CameraFade_Immediate_226 = (bool)true;
+   private System.Single logic_uScriptAct_CameraFade_FadeTime_226 = 1;
+   private System.Single logic_uScriptAct_CameraFade_HoldTime_226 = 0.2f;
+   private UnityEngine.Color logic_uScriptAct_CameraFade_FadeColor_226 = new Color( 0, 0, 0, 1 );
+   private bool logic_uScriptAct_CameraFade_Immediate_226 = true;
    private bool logic_uScriptAct_CameraFade_FadeFinished_226 = true;
 
    //event method variables
-   private int event_UnityEngine_GameObject_TimesToTrigger_0 = (int)1;
+   private int event_UnityEngine_GameObject_TimesToTrigger_0 = 1;
 
     /// <summary>
     /// These two axis/angle pairs turn about the same Y axis (0, 1, 0) by +90 and −90 degrees, so
     /// applying one after the other returns to the starting orientation. Change both together to
     /// keep that pairing.
     /// </summary>
-    UnityEngine.Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_190 = new Vector3( (float)0, (float)1, (float)0 );
-    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_190 = (float)90;
-    UnityEngine.Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_191 = new Vector3( (float)0, (float)1, (float)0 );
-    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_191 = (float)-90;
+    UnityEngine.Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_190 = new Vector3( 0, 1, 0 );
+    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_190 = 90;
+    UnityEngine.Vector3 method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_axis_191 = new Vector3( 0, 1, 0 );
+    float method_Detox_ScriptEditor_Plug_UnityEngine_GameObject_angle_191 = -90;
 };

@@ -484,9 +484,7 @@ public partial class tutorial : uScriptLogic
         //Plug the GameObject named "newbell_02" into the Local Variable.
         if (null == local_125_UnityEngine_GameObject || !m_RegisteredForEvents) {
             // The graph variables are filled with the same null-or-unregistered rule as the plugs.
-            // The "as" cast yields null if the result is not a GameObject. Find already returns
-            // GameObject, so the cast does not change a found value.
-            local_125_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("newbell_02") as UnityEngine.GameObject);
+            local_125_UnityEngine_GameObject = UnityEngine.GameObject.Find("newbell_02");
         }
         // The previous copy is brought in line with the current value whenever they differ or
         // registration is pending. After this block, the previous and current values always refer
@@ -502,7 +500,7 @@ public partial class tutorial : uScriptLogic
             // "newbell_01" follows the same rule. An inactive bell at sync time leaves this
             // variable null until a later sync runs while the graph is unregistered or the
             // variable is still empty.
-            local_129_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("newbell_01") as UnityEngine.GameObject);
+            local_129_UnityEngine_GameObject = UnityEngine.GameObject.Find("newbell_01");
         }
         if (local_129_UnityEngine_GameObject_previous != local_129_UnityEngine_GameObject || !m_RegisteredForEvents) {
             local_129_UnityEngine_GameObject_previous = local_129_UnityEngine_GameObject;
@@ -511,7 +509,7 @@ public partial class tutorial : uScriptLogic
         if (null == local_131_UnityEngine_GameObject || !m_RegisteredForEvents) {
             // Same lookup for "newbell_03". Renaming the bell in the scene silently leaves the
             // variable null.
-            local_131_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("newbell_03") as UnityEngine.GameObject);
+            local_131_UnityEngine_GameObject = UnityEngine.GameObject.Find("newbell_03");
         }
         if (local_131_UnityEngine_GameObject_previous != local_131_UnityEngine_GameObject || !m_RegisteredForEvents) {
             local_131_UnityEngine_GameObject_previous = local_131_UnityEngine_GameObject;
@@ -519,7 +517,7 @@ public partial class tutorial : uScriptLogic
         //Plug the GameObject named "newbell_04" into the Local Variable.
         if (null == local_138_UnityEngine_GameObject || !m_RegisteredForEvents) {
             // Same lookup for "newbell_04".
-            local_138_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("newbell_04") as UnityEngine.GameObject);
+            local_138_UnityEngine_GameObject = UnityEngine.GameObject.Find("newbell_04");
         }
         if (local_138_UnityEngine_GameObject_previous != local_138_UnityEngine_GameObject || !m_RegisteredForEvents) {
             local_138_UnityEngine_GameObject_previous = local_138_UnityEngine_GameObject;
@@ -527,7 +525,7 @@ public partial class tutorial : uScriptLogic
         //Plug the GameObject named "newbell_05" into the Local Variable.
         if (null == local_139_UnityEngine_GameObject || !m_RegisteredForEvents) {
             // Same lookup for "newbell_05".
-            local_139_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("newbell_05") as UnityEngine.GameObject);
+            local_139_UnityEngine_GameObject = UnityEngine.GameObject.Find("newbell_05");
         }
         if (local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || !m_RegisteredForEvents) {
             local_139_UnityEngine_GameObject_previous = local_139_UnityEngine_GameObject;
@@ -537,7 +535,7 @@ public partial class tutorial : uScriptLogic
             // The Player local variable is found separately from the many Player plugs above. It
             // is not guaranteed to hold the same instance if more than one active object is named
             // "Player".
-            local_Player_UnityEngine_GameObject = (UnityEngine.GameObject)(UnityEngine.GameObject.Find("Player") as UnityEngine.GameObject);
+            local_Player_UnityEngine_GameObject = UnityEngine.GameObject.Find("Player");
         }
         // Keeps the previous Player copy equal to the current one after sync, by the same rule as
         // the bell variables.

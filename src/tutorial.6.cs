@@ -23,12 +23,12 @@ public partial class tutorial : uScriptLogic
                 // The component is looked up before it is added, so an object that already carries
                 // uScript_Triggers from the scene keeps it and its inspector settings. Only a bare
                 // object gets a new one.
-                uScript_Triggers component = (uScript_Triggers)event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
                 if (null == component)
                 {
                     // AddComponent is Unity's usual call, and the null check after it keeps a
                     // failed add from reaching the property write below.
-                    component = (uScript_Triggers)event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
                 }
                 if (null != component)
                 {
@@ -39,10 +39,10 @@ public partial class tutorial : uScriptLogic
                 // This second lookup finds the component fetched or added just above, so the
                 // object never ends up with two uScript_Triggers. The AddComponent below runs only
                 // if both the lookup and the earlier add gave null.
-                uScript_Triggers component2 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
+                uScript_Triggers component2 = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
                 if (null == component2)
                 {
-                    component2 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
+                    component2 = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
                 }
                 if (null != component2)
                 {
@@ -62,19 +62,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_1 = GameObject.Find("bellhalotrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_1)
             {
-                uScript_Triggers component3 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
+                uScript_Triggers component3 = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
                 if (null == component3)
                 {
-                    component3 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
+                    component3 = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
                 }
                 if (null != component3)
                 {
                     component3.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
                 }
-                uScript_Triggers component4 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
+                uScript_Triggers component4 = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
                 if (null == component4)
                 {
-                    component4 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
+                    component4 = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
                 }
                 if (null != component4)
                 {
@@ -89,19 +89,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_2 = GameObject.Find("bellhalotrigger_02");
             if (null != event_UnityEngine_GameObject_Instance_2)
             {
-                uScript_Triggers component5 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
+                uScript_Triggers component5 = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
                 if (null == component5)
                 {
-                    component5 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
+                    component5 = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
                 }
                 if (null != component5)
                 {
                     component5.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_2;
                 }
-                uScript_Triggers component6 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
+                uScript_Triggers component6 = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
                 if (null == component6)
                 {
-                    component6 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
+                    component6 = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
                 }
                 if (null != component6)
                 {
@@ -116,19 +116,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_3 = GameObject.Find("bellhalotrigger_03");
             if (null != event_UnityEngine_GameObject_Instance_3)
             {
-                uScript_Triggers component7 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
+                uScript_Triggers component7 = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
                 if (null == component7)
                 {
-                    component7 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
+                    component7 = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
                 }
                 if (null != component7)
                 {
                     component7.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_3;
                 }
-                uScript_Triggers component8 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
+                uScript_Triggers component8 = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
                 if (null == component8)
                 {
-                    component8 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
+                    component8 = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
                 }
                 if (null != component8)
                 {
@@ -143,19 +143,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_4 = GameObject.Find("bellhalotrigger_04");
             if (null != event_UnityEngine_GameObject_Instance_4)
             {
-                uScript_Triggers component9 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
+                uScript_Triggers component9 = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
                 if (null == component9)
                 {
-                    component9 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
+                    component9 = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
                 }
                 if (null != component9)
                 {
                     component9.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_4;
                 }
-                uScript_Triggers component10 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
+                uScript_Triggers component10 = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
                 if (null == component10)
                 {
-                    component10 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
+                    component10 = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
                 }
                 if (null != component10)
                 {
@@ -170,19 +170,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_5 = GameObject.Find("bellhalotrigger_05");
             if (null != event_UnityEngine_GameObject_Instance_5)
             {
-                uScript_Triggers component11 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
+                uScript_Triggers component11 = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
                 if (null == component11)
                 {
-                    component11 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
+                    component11 = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
                 }
                 if (null != component11)
                 {
                     component11.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_5;
                 }
-                uScript_Triggers component12 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
+                uScript_Triggers component12 = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
                 if (null == component12)
                 {
-                    component12 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
+                    component12 = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
                 }
                 if (null != component12)
                 {
@@ -199,19 +199,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_6 = GameObject.Find("belltutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_6)
             {
-                uScript_Triggers component13 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
+                uScript_Triggers component13 = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
                 if (null == component13)
                 {
-                    component13 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
+                    component13 = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
                 }
                 if (null != component13)
                 {
                     component13.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_6;
                 }
-                uScript_Triggers component14 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
+                uScript_Triggers component14 = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
                 if (null == component14)
                 {
-                    component14 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
+                    component14 = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
                 }
                 if (null != component14)
                 {
@@ -226,19 +226,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_7 = GameObject.Find("belltutorial_02");
             if (null != event_UnityEngine_GameObject_Instance_7)
             {
-                uScript_Triggers component15 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
+                uScript_Triggers component15 = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
                 if (null == component15)
                 {
-                    component15 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
+                    component15 = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
                 }
                 if (null != component15)
                 {
                     component15.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_7;
                 }
-                uScript_Triggers component16 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
+                uScript_Triggers component16 = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
                 if (null == component16)
                 {
-                    component16 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
+                    component16 = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
                 }
                 if (null != component16)
                 {
@@ -253,19 +253,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_8 = GameObject.Find("belltutorial_03");
             if (null != event_UnityEngine_GameObject_Instance_8)
             {
-                uScript_Triggers component17 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
+                uScript_Triggers component17 = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
                 if (null == component17)
                 {
-                    component17 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
+                    component17 = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
                 }
                 if (null != component17)
                 {
                     component17.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_8;
                 }
-                uScript_Triggers component18 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
+                uScript_Triggers component18 = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
                 if (null == component18)
                 {
-                    component18 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
+                    component18 = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
                 }
                 if (null != component18)
                 {
@@ -280,19 +280,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_9 = GameObject.Find("belltutorial_04");
             if (null != event_UnityEngine_GameObject_Instance_9)
             {
-                uScript_Triggers component19 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
+                uScript_Triggers component19 = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
                 if (null == component19)
                 {
-                    component19 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
+                    component19 = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
                 }
                 if (null != component19)
                 {
                     component19.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
                 }
-                uScript_Triggers component20 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
+                uScript_Triggers component20 = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
                 if (null == component20)
                 {
-                    component20 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
+                    component20 = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
                 }
                 if (null != component20)
                 {
@@ -309,19 +309,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_10 = GameObject.Find("windmilltutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_10)
             {
-                uScript_Triggers component21 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
+                uScript_Triggers component21 = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
                 if (null == component21)
                 {
-                    component21 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
+                    component21 = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
                 }
                 if (null != component21)
                 {
                     component21.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_10;
                 }
-                uScript_Triggers component22 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
+                uScript_Triggers component22 = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
                 if (null == component22)
                 {
-                    component22 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
+                    component22 = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
                 }
                 if (null != component22)
                 {
@@ -339,19 +339,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_22 = GameObject.Find("ExorcistTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_22)
             {
-                uScript_Triggers component23 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
+                uScript_Triggers component23 = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
                 if (null == component23)
                 {
-                    component23 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
+                    component23 = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
                 }
                 if (null != component23)
                 {
                     component23.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_22;
                 }
-                uScript_Triggers component24 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
+                uScript_Triggers component24 = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
                 if (null == component24)
                 {
-                    component24 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
+                    component24 = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
                 }
                 if (null != component24)
                 {
@@ -368,19 +368,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_44 = GameObject.Find("TutorialPrompt_03");
             if (null != event_UnityEngine_GameObject_Instance_44)
             {
-                uScript_Triggers component25 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
+                uScript_Triggers component25 = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
                 if (null == component25)
                 {
-                    component25 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
+                    component25 = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
                 }
                 if (null != component25)
                 {
                     component25.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_44;
                 }
-                uScript_Triggers component26 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
+                uScript_Triggers component26 = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
                 if (null == component26)
                 {
-                    component26 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
+                    component26 = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
                 }
                 if (null != component26)
                 {
@@ -395,19 +395,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_80 = GameObject.Find("windmilltutorial_02");
             if (null != event_UnityEngine_GameObject_Instance_80)
             {
-                uScript_Triggers component27 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
+                uScript_Triggers component27 = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
                 if (null == component27)
                 {
-                    component27 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
+                    component27 = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
                 }
                 if (null != component27)
                 {
                     component27.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_80;
                 }
-                uScript_Triggers component28 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
+                uScript_Triggers component28 = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
                 if (null == component28)
                 {
-                    component28 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
+                    component28 = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
                 }
                 if (null != component28)
                 {
@@ -424,19 +424,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_86 = GameObject.Find("schoolhousetutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_86)
             {
-                uScript_Triggers component29 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
+                uScript_Triggers component29 = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
                 if (null == component29)
                 {
-                    component29 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
+                    component29 = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
                 }
                 if (null != component29)
                 {
                     component29.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_86;
                 }
-                uScript_Triggers component30 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
+                uScript_Triggers component30 = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
                 if (null == component30)
                 {
-                    component30 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
+                    component30 = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
                 }
                 if (null != component30)
                 {
@@ -451,19 +451,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_100 = GameObject.Find("TutorialPrompt_04");
             if (null != event_UnityEngine_GameObject_Instance_100)
             {
-                uScript_Triggers component31 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
+                uScript_Triggers component31 = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
                 if (null == component31)
                 {
-                    component31 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
+                    component31 = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
                 }
                 if (null != component31)
                 {
                     component31.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_100;
                 }
-                uScript_Triggers component32 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
+                uScript_Triggers component32 = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
                 if (null == component32)
                 {
-                    component32 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
+                    component32 = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
                 }
                 if (null != component32)
                 {
@@ -480,19 +480,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_106 = GameObject.Find("DogTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_106)
             {
-                uScript_Triggers component33 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
+                uScript_Triggers component33 = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
                 if (null == component33)
                 {
-                    component33 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
+                    component33 = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
                 }
                 if (null != component33)
                 {
                     component33.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_106;
                 }
-                uScript_Triggers component34 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
+                uScript_Triggers component34 = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
                 if (null == component34)
                 {
-                    component34 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
+                    component34 = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
                 }
                 if (null != component34)
                 {
@@ -509,19 +509,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_115 = GameObject.Find("HayStackTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_115)
             {
-                uScript_Triggers component35 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
+                uScript_Triggers component35 = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
                 if (null == component35)
                 {
-                    component35 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
+                    component35 = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
                 }
                 if (null != component35)
                 {
                     component35.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_115;
                 }
-                uScript_Triggers component36 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
+                uScript_Triggers component36 = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
                 if (null == component36)
                 {
-                    component36 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
+                    component36 = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
                 }
                 if (null != component36)
                 {
@@ -538,19 +538,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_146 = GameObject.Find("Cemetary_trigger_01");
             if (null != event_UnityEngine_GameObject_Instance_146)
             {
-                uScript_Triggers component37 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
+                uScript_Triggers component37 = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
                 if (null == component37)
                 {
-                    component37 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
+                    component37 = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
                 }
                 if (null != component37)
                 {
                     component37.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_146;
                 }
-                uScript_Triggers component38 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
+                uScript_Triggers component38 = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
                 if (null == component38)
                 {
-                    component38 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
+                    component38 = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
                 }
                 if (null != component38)
                 {
@@ -570,10 +570,10 @@ public partial class tutorial : uScriptLogic
             {
                 // The lookup comes before AddComponent so the master keeps at most one
                 // uScript_Update, whichever block runs first.
-                uScript_Update component39 = (uScript_Update)event_UnityEngine_GameObject_Instance_201.GetComponent<uScript_Update>();
+                uScript_Update component39 = event_UnityEngine_GameObject_Instance_201.GetComponent<uScript_Update>();
                 if (null == component39)
                 {
-                    component39 = (uScript_Update)event_UnityEngine_GameObject_Instance_201.AddComponent<uScript_Update>();
+                    component39 = event_UnityEngine_GameObject_Instance_201.AddComponent<uScript_Update>();
                 }
                 if (null != component39)
                 {
@@ -593,19 +593,19 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_219 = GameObject.Find("DogTrigger_02");
             if (null != event_UnityEngine_GameObject_Instance_219)
             {
-                uScript_Triggers component40 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
+                uScript_Triggers component40 = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
                 if (null == component40)
                 {
-                    component40 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
+                    component40 = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
                 }
                 if (null != component40)
                 {
                     component40.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_219;
                 }
-                uScript_Triggers component41 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
+                uScript_Triggers component41 = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
                 if (null == component41)
                 {
-                    component41 = (uScript_Triggers)event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
+                    component41 = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
                 }
                 if (null != component41)
                 {
@@ -623,10 +623,10 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_225 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_225)
             {
-                uScript_Update component42 = (uScript_Update)event_UnityEngine_GameObject_Instance_225.GetComponent<uScript_Update>();
+                uScript_Update component42 = event_UnityEngine_GameObject_Instance_225.GetComponent<uScript_Update>();
                 if (null == component42)
                 {
-                    component42 = (uScript_Update)event_UnityEngine_GameObject_Instance_225.AddComponent<uScript_Update>();
+                    component42 = event_UnityEngine_GameObject_Instance_225.AddComponent<uScript_Update>();
                 }
                 if (null != component42)
                 {
