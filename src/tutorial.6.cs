@@ -39,19 +39,19 @@ public partial class tutorial : uScriptLogic
                 // This second lookup finds the component fetched or added just above, so the
                 // object never ends up with two uScript_Triggers. The AddComponent below runs only
                 // if both the lookup and the earlier add gave null.
-                uScript_Triggers component2 = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
-                if (null == component2)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component2 = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_Triggers>();
                 }
-                if (null != component2)
+                if (null != eventComponent)
                 {
                     // Enter, exit and inside handlers are always attached as a set of three on the
                     // same component. Each numbered object here has its own handler trio with the
                     // matching suffix.
-                    component2.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_0);
-                    component2.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_0);
-                    component2.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_0);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_0);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_0);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_0);
                 }
             }
         }
@@ -62,25 +62,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_1 = GameObject.Find("bellhalotrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_1)
             {
-                uScript_Triggers component3 = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
-                if (null == component3)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component3 = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
                 }
-                if (null != component3)
+                if (null != component)
                 {
-                    component3.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_1;
                 }
-                uScript_Triggers component4 = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
-                if (null == component4)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_1.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component4 = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_1.AddComponent<uScript_Triggers>();
                 }
-                if (null != component4)
+                if (null != eventComponent)
                 {
-                    component4.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_1);
-                    component4.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_1);
-                    component4.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_1);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_1);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_1);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_1);
                 }
             }
         }
@@ -89,25 +89,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_2 = GameObject.Find("bellhalotrigger_02");
             if (null != event_UnityEngine_GameObject_Instance_2)
             {
-                uScript_Triggers component5 = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
-                if (null == component5)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component5 = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
                 }
-                if (null != component5)
+                if (null != component)
                 {
-                    component5.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_2;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_2;
                 }
-                uScript_Triggers component6 = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
-                if (null == component6)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component6 = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_2.AddComponent<uScript_Triggers>();
                 }
-                if (null != component6)
+                if (null != eventComponent)
                 {
-                    component6.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_2);
-                    component6.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_2);
-                    component6.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_2);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_2);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_2);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_2);
                 }
             }
         }
@@ -116,25 +116,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_3 = GameObject.Find("bellhalotrigger_03");
             if (null != event_UnityEngine_GameObject_Instance_3)
             {
-                uScript_Triggers component7 = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
-                if (null == component7)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component7 = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
                 }
-                if (null != component7)
+                if (null != component)
                 {
-                    component7.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_3;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_3;
                 }
-                uScript_Triggers component8 = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
-                if (null == component8)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_3.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component8 = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_3.AddComponent<uScript_Triggers>();
                 }
-                if (null != component8)
+                if (null != eventComponent)
                 {
-                    component8.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_3);
-                    component8.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_3);
-                    component8.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_3);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_3);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_3);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_3);
                 }
             }
         }
@@ -143,25 +143,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_4 = GameObject.Find("bellhalotrigger_04");
             if (null != event_UnityEngine_GameObject_Instance_4)
             {
-                uScript_Triggers component9 = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
-                if (null == component9)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component9 = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
                 }
-                if (null != component9)
+                if (null != component)
                 {
-                    component9.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_4;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_4;
                 }
-                uScript_Triggers component10 = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
-                if (null == component10)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_4.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component10 = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_4.AddComponent<uScript_Triggers>();
                 }
-                if (null != component10)
+                if (null != eventComponent)
                 {
-                    component10.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_4);
-                    component10.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_4);
-                    component10.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_4);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_4);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_4);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_4);
                 }
             }
         }
@@ -170,25 +170,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_5 = GameObject.Find("bellhalotrigger_05");
             if (null != event_UnityEngine_GameObject_Instance_5)
             {
-                uScript_Triggers component11 = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
-                if (null == component11)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component11 = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
                 }
-                if (null != component11)
+                if (null != component)
                 {
-                    component11.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_5;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_5;
                 }
-                uScript_Triggers component12 = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
-                if (null == component12)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_5.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component12 = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_5.AddComponent<uScript_Triggers>();
                 }
-                if (null != component12)
+                if (null != eventComponent)
                 {
-                    component12.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_5);
-                    component12.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_5);
-                    component12.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_5);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_5);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_5);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_5);
                 }
             }
         }
@@ -199,25 +199,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_6 = GameObject.Find("belltutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_6)
             {
-                uScript_Triggers component13 = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
-                if (null == component13)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component13 = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
                 }
-                if (null != component13)
+                if (null != component)
                 {
-                    component13.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_6;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_6;
                 }
-                uScript_Triggers component14 = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
-                if (null == component14)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_6.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component14 = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_6.AddComponent<uScript_Triggers>();
                 }
-                if (null != component14)
+                if (null != eventComponent)
                 {
-                    component14.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_6);
-                    component14.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_6);
-                    component14.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_6);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_6);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_6);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_6);
                 }
             }
         }
@@ -226,25 +226,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_7 = GameObject.Find("belltutorial_02");
             if (null != event_UnityEngine_GameObject_Instance_7)
             {
-                uScript_Triggers component15 = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
-                if (null == component15)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component15 = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
                 }
-                if (null != component15)
+                if (null != component)
                 {
-                    component15.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_7;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_7;
                 }
-                uScript_Triggers component16 = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
-                if (null == component16)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_7.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component16 = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_7.AddComponent<uScript_Triggers>();
                 }
-                if (null != component16)
+                if (null != eventComponent)
                 {
-                    component16.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_7);
-                    component16.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_7);
-                    component16.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_7);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_7);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_7);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_7);
                 }
             }
         }
@@ -253,25 +253,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_8 = GameObject.Find("belltutorial_03");
             if (null != event_UnityEngine_GameObject_Instance_8)
             {
-                uScript_Triggers component17 = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
-                if (null == component17)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component17 = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
                 }
-                if (null != component17)
+                if (null != component)
                 {
-                    component17.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_8;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_8;
                 }
-                uScript_Triggers component18 = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
-                if (null == component18)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component18 = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_8.AddComponent<uScript_Triggers>();
                 }
-                if (null != component18)
+                if (null != eventComponent)
                 {
-                    component18.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_8);
-                    component18.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_8);
-                    component18.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_8);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_8);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_8);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_8);
                 }
             }
         }
@@ -280,25 +280,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_9 = GameObject.Find("belltutorial_04");
             if (null != event_UnityEngine_GameObject_Instance_9)
             {
-                uScript_Triggers component19 = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
-                if (null == component19)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component19 = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
                 }
-                if (null != component19)
+                if (null != component)
                 {
-                    component19.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
                 }
-                uScript_Triggers component20 = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
-                if (null == component20)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_9.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component20 = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_9.AddComponent<uScript_Triggers>();
                 }
-                if (null != component20)
+                if (null != eventComponent)
                 {
-                    component20.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_9);
-                    component20.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_9);
-                    component20.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_9);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_9);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_9);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_9);
                 }
             }
         }
@@ -309,25 +309,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_10 = GameObject.Find("windmilltutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_10)
             {
-                uScript_Triggers component21 = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
-                if (null == component21)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component21 = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
                 }
-                if (null != component21)
+                if (null != component)
                 {
-                    component21.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_10;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_10;
                 }
-                uScript_Triggers component22 = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
-                if (null == component22)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_10.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component22 = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_10.AddComponent<uScript_Triggers>();
                 }
-                if (null != component22)
+                if (null != eventComponent)
                 {
-                    component22.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_10);
-                    component22.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_10);
-                    component22.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_10);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_10);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_10);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_10);
                 }
             }
         }
@@ -339,25 +339,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_22 = GameObject.Find("ExorcistTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_22)
             {
-                uScript_Triggers component23 = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
-                if (null == component23)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component23 = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
                 }
-                if (null != component23)
+                if (null != component)
                 {
-                    component23.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_22;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_22;
                 }
-                uScript_Triggers component24 = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
-                if (null == component24)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_22.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component24 = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_22.AddComponent<uScript_Triggers>();
                 }
-                if (null != component24)
+                if (null != eventComponent)
                 {
-                    component24.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_22);
-                    component24.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_22);
-                    component24.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_22);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_22);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_22);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_22);
                 }
             }
         }
@@ -368,25 +368,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_44 = GameObject.Find("TutorialPrompt_03");
             if (null != event_UnityEngine_GameObject_Instance_44)
             {
-                uScript_Triggers component25 = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
-                if (null == component25)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component25 = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
                 }
-                if (null != component25)
+                if (null != component)
                 {
-                    component25.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_44;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_44;
                 }
-                uScript_Triggers component26 = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
-                if (null == component26)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_44.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component26 = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_44.AddComponent<uScript_Triggers>();
                 }
-                if (null != component26)
+                if (null != eventComponent)
                 {
-                    component26.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_44);
-                    component26.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_44);
-                    component26.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_44);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_44);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_44);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_44);
                 }
             }
         }
@@ -395,25 +395,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_80 = GameObject.Find("windmilltutorial_02");
             if (null != event_UnityEngine_GameObject_Instance_80)
             {
-                uScript_Triggers component27 = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
-                if (null == component27)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component27 = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
                 }
-                if (null != component27)
+                if (null != component)
                 {
-                    component27.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_80;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_80;
                 }
-                uScript_Triggers component28 = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
-                if (null == component28)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_80.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component28 = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_80.AddComponent<uScript_Triggers>();
                 }
-                if (null != component28)
+                if (null != eventComponent)
                 {
-                    component28.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_80);
-                    component28.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_80);
-                    component28.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_80);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_80);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_80);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_80);
                 }
             }
         }
@@ -424,25 +424,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_86 = GameObject.Find("schoolhousetutorial_01");
             if (null != event_UnityEngine_GameObject_Instance_86)
             {
-                uScript_Triggers component29 = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
-                if (null == component29)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component29 = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
                 }
-                if (null != component29)
+                if (null != component)
                 {
-                    component29.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_86;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_86;
                 }
-                uScript_Triggers component30 = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
-                if (null == component30)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_86.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component30 = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_86.AddComponent<uScript_Triggers>();
                 }
-                if (null != component30)
+                if (null != eventComponent)
                 {
-                    component30.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_86);
-                    component30.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_86);
-                    component30.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_86);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_86);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_86);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_86);
                 }
             }
         }
@@ -451,25 +451,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_100 = GameObject.Find("TutorialPrompt_04");
             if (null != event_UnityEngine_GameObject_Instance_100)
             {
-                uScript_Triggers component31 = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
-                if (null == component31)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component31 = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
                 }
-                if (null != component31)
+                if (null != component)
                 {
-                    component31.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_100;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_100;
                 }
-                uScript_Triggers component32 = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
-                if (null == component32)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_100.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component32 = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_100.AddComponent<uScript_Triggers>();
                 }
-                if (null != component32)
+                if (null != eventComponent)
                 {
-                    component32.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_100);
-                    component32.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_100);
-                    component32.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_100);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_100);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_100);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_100);
                 }
             }
         }
@@ -480,25 +480,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_106 = GameObject.Find("DogTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_106)
             {
-                uScript_Triggers component33 = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
-                if (null == component33)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component33 = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
                 }
-                if (null != component33)
+                if (null != component)
                 {
-                    component33.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_106;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_106;
                 }
-                uScript_Triggers component34 = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
-                if (null == component34)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_106.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component34 = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_106.AddComponent<uScript_Triggers>();
                 }
-                if (null != component34)
+                if (null != eventComponent)
                 {
-                    component34.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_106);
-                    component34.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_106);
-                    component34.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_106);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_106);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_106);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_106);
                 }
             }
         }
@@ -509,25 +509,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_115 = GameObject.Find("HayStackTrigger_01");
             if (null != event_UnityEngine_GameObject_Instance_115)
             {
-                uScript_Triggers component35 = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
-                if (null == component35)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component35 = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
                 }
-                if (null != component35)
+                if (null != component)
                 {
-                    component35.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_115;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_115;
                 }
-                uScript_Triggers component36 = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
-                if (null == component36)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_115.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component36 = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_115.AddComponent<uScript_Triggers>();
                 }
-                if (null != component36)
+                if (null != eventComponent)
                 {
-                    component36.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_115);
-                    component36.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_115);
-                    component36.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_115);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_115);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_115);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_115);
                 }
             }
         }
@@ -538,25 +538,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_146 = GameObject.Find("Cemetary_trigger_01");
             if (null != event_UnityEngine_GameObject_Instance_146)
             {
-                uScript_Triggers component37 = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
-                if (null == component37)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component37 = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
                 }
-                if (null != component37)
+                if (null != component)
                 {
-                    component37.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_146;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_146;
                 }
-                uScript_Triggers component38 = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
-                if (null == component38)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_146.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component38 = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_146.AddComponent<uScript_Triggers>();
                 }
-                if (null != component38)
+                if (null != eventComponent)
                 {
-                    component38.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_146);
-                    component38.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_146);
-                    component38.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_146);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_146);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_146);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_146);
                 }
             }
         }
@@ -570,18 +570,18 @@ public partial class tutorial : uScriptLogic
             {
                 // The lookup comes before AddComponent so the master keeps at most one
                 // uScript_Update, whichever block runs first.
-                uScript_Update component39 = event_UnityEngine_GameObject_Instance_201.GetComponent<uScript_Update>();
-                if (null == component39)
+                uScript_Update component = event_UnityEngine_GameObject_Instance_201.GetComponent<uScript_Update>();
+                if (null == component)
                 {
-                    component39 = event_UnityEngine_GameObject_Instance_201.AddComponent<uScript_Update>();
+                    component = event_UnityEngine_GameObject_Instance_201.AddComponent<uScript_Update>();
                 }
-                if (null != component39)
+                if (null != component)
                 {
                     // The update, late-update and fixed-update handlers all go on one component.
                     // All three start firing together, from the next frame after this returns.
-                    component39.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_201);
-                    component39.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_201);
-                    component39.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_201);
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_201);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_201);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_201);
                 }
             }
         }
@@ -593,25 +593,25 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_219 = GameObject.Find("DogTrigger_02");
             if (null != event_UnityEngine_GameObject_Instance_219)
             {
-                uScript_Triggers component40 = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
-                if (null == component40)
+                uScript_Triggers component = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
+                if (null == component)
                 {
-                    component40 = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
+                    component = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
                 }
-                if (null != component40)
+                if (null != component)
                 {
-                    component40.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_219;
+                    component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_219;
                 }
-                uScript_Triggers component41 = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
-                if (null == component41)
+                uScript_Triggers eventComponent = event_UnityEngine_GameObject_Instance_219.GetComponent<uScript_Triggers>();
+                if (null == eventComponent)
                 {
-                    component41 = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
+                    eventComponent = event_UnityEngine_GameObject_Instance_219.AddComponent<uScript_Triggers>();
                 }
-                if (null != component41)
+                if (null != eventComponent)
                 {
-                    component41.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_219);
-                    component41.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_219);
-                    component41.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_219);
+                    eventComponent.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_219);
+                    eventComponent.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_219);
+                    eventComponent.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_219);
                 }
             }
         }
@@ -623,16 +623,16 @@ public partial class tutorial : uScriptLogic
             event_UnityEngine_GameObject_Instance_225 = uScript_MasterComponent.LatestMaster;
             if (null != event_UnityEngine_GameObject_Instance_225)
             {
-                uScript_Update component42 = event_UnityEngine_GameObject_Instance_225.GetComponent<uScript_Update>();
-                if (null == component42)
+                uScript_Update component = event_UnityEngine_GameObject_Instance_225.GetComponent<uScript_Update>();
+                if (null == component)
                 {
-                    component42 = event_UnityEngine_GameObject_Instance_225.AddComponent<uScript_Update>();
+                    component = event_UnityEngine_GameObject_Instance_225.AddComponent<uScript_Update>();
                 }
-                if (null != component42)
+                if (null != component)
                 {
-                    component42.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_225);
-                    component42.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_225);
-                    component42.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_225);
+                    component.OnUpdate += new uScript_Update.uScriptEventHandler(Instance_OnUpdate_225);
+                    component.OnLateUpdate += new uScript_Update.uScriptEventHandler(Instance_OnLateUpdate_225);
+                    component.OnFixedUpdate += new uScript_Update.uScriptEventHandler(Instance_OnFixedUpdate_225);
                 }
             }
         }
