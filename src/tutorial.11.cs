@@ -527,10 +527,9 @@ public partial class tutorial : uScriptLogic
          // changes per call, so which object counts as a match is decided by how B and the flags
          // are set up for node 11.
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_11.In(this.logic_uScriptCon_CompareGameObjects_A_11, this.logic_uScriptCon_CompareGameObjects_B_11, this.logic_uScriptCon_CompareGameObjects_CompareByTag_11, this.logic_uScriptCon_CompareGameObjects_CompareByName_11, this.logic_uScriptCon_CompareGameObjects_ReportNull_11);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_11.Same;
          // Only the Same result is acted on. When the entering object does not match, the relay
          // does nothing further and no tutorial objects change.
-         if (test_0 == true)
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_11.Same == true)
          {
             // The order is Toggle 71, then TurnOff 70, then TurnOff 54. Keep this order if the
             // targets overlap, since the last call wins.
@@ -573,8 +572,7 @@ public partial class tutorial : uScriptLogic
 
            this.logic_uScriptCon_CompareGameObjects_A_13 = this.local_Player_UnityEngine_GameObject;
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_13.In(this.logic_uScriptCon_CompareGameObjects_A_13, this.logic_uScriptCon_CompareGameObjects_B_13, this.logic_uScriptCon_CompareGameObjects_CompareByTag_13, this.logic_uScriptCon_CompareGameObjects_CompareByName_13, this.logic_uScriptCon_CompareGameObjects_ReportNull_13);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_13.Same;
-         if (test_0 == true)
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_13.Same == true)
          {
             Relay_Toggle_54();
          }
@@ -607,8 +605,7 @@ public partial class tutorial : uScriptLogic
 
            this.logic_uScriptCon_CompareGameObjects_A_15 = this.local_Player_UnityEngine_GameObject;
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_15.In(this.logic_uScriptCon_CompareGameObjects_A_15, this.logic_uScriptCon_CompareGameObjects_B_15, this.logic_uScriptCon_CompareGameObjects_CompareByTag_15, this.logic_uScriptCon_CompareGameObjects_CompareByName_15, this.logic_uScriptCon_CompareGameObjects_ReportNull_15);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_15.Same;
-         if (test_0 == true)
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_15.Same == true)
          {
             Relay_Toggle_59();
          }
@@ -639,8 +636,7 @@ public partial class tutorial : uScriptLogic
 
            this.logic_uScriptCon_CompareGameObjects_A_17 = this.local_Player_UnityEngine_GameObject;
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_17.In(this.logic_uScriptCon_CompareGameObjects_A_17, this.logic_uScriptCon_CompareGameObjects_B_17, this.logic_uScriptCon_CompareGameObjects_CompareByTag_17, this.logic_uScriptCon_CompareGameObjects_CompareByName_17, this.logic_uScriptCon_CompareGameObjects_ReportNull_17);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_17.Same;
-         if (test_0 == true)
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_17.Same == true)
          {
             Relay_Toggle_66();
          }
@@ -671,8 +667,7 @@ public partial class tutorial : uScriptLogic
 
            this.logic_uScriptCon_CompareGameObjects_A_20 = this.local_Player_UnityEngine_GameObject;
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_20.In(this.logic_uScriptCon_CompareGameObjects_A_20, this.logic_uScriptCon_CompareGameObjects_B_20, this.logic_uScriptCon_CompareGameObjects_CompareByTag_20, this.logic_uScriptCon_CompareGameObjects_CompareByName_20, this.logic_uScriptCon_CompareGameObjects_ReportNull_20);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_20.Same;
-         if (test_0 == true)
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_20.Same == true)
          {
             Relay_Toggle_63();
          }
@@ -701,10 +696,9 @@ public partial class tutorial : uScriptLogic
          // whether the audio listener follows the switch, which matters if only one listener
          // should be active at a time.
          this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_21.In(this.logic_uScriptAct_SwitchCameras_FromCamera_21, this.logic_uScriptAct_SwitchCameras_Target_21, this.logic_uScriptAct_SwitchCameras_EnableAudioListener_21);
-         bool test_0 = this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_21.Out;
          // Relay_In_23 is only reached when the camera switch reports Out. If it does not, the
          // chain stops here and the next step never runs.
-         if (test_0 == true)
+         if (this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_21.Out == true)
          {
             Relay_In_23();
          }

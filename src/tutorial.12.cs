@@ -21,18 +21,16 @@ public partial class tutorial : uScriptLogic
             // This marks the delay as driven, so Relay_DrivenDelay_23 keeps polling it. Without
             // the flag, AfterDelay would only be seen if it were already true right after In.
             this.logic_uScriptAct_Delay_DrivenDelay_23 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_23.Immediate;
-            bool logicOut1 = this.logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay;
             // On the Immediate output, the False input of node 91 fires at once. The delayed
             // branch below later fires True on the same node, so node 91 sees False first and True
             // once the delay ends.
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_23.Immediate == true)
             {
                 Relay_False_91();
             }
             // The camera switch runs before True_91. Swapping these two calls changes what node 91
             // observes about the active camera when it receives True.
-            if (logicOut1 == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_23.AfterDelay == true)
             {
                 Relay_In_24();
                 Relay_True_91();
@@ -91,8 +89,7 @@ public partial class tutorial : uScriptLogic
             // The switch uses the source camera, the target and the audio-listener flag held in
             // fields. Turning off node 206 only happens when the node reports Out on this call.
             this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_24.In(logic_uScriptAct_SwitchCameras_FromCamera_24, logic_uScriptAct_SwitchCameras_Target_24, logic_uScriptAct_SwitchCameras_EnableAudioListener_24);
-            bool logicOut = this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_24.Out;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_24.Out == true)
             {
                 Relay_TurnOff_206();
             }
@@ -122,10 +119,9 @@ public partial class tutorial : uScriptLogic
             // the object from the latest trigger event rather than a value captured earlier.
             this.logic_uScriptCon_CompareGameObjects_A_25 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_25.In(logic_uScriptCon_CompareGameObjects_A_25, logic_uScriptCon_CompareGameObjects_B_25, logic_uScriptCon_CompareGameObjects_CompareByTag_25, logic_uScriptCon_CompareGameObjects_CompareByName_25, logic_uScriptCon_CompareGameObjects_ReportNull_25);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_25.Same;
             // Only the Same output is wired. A mismatch fires nothing, so a non-matching object
             // entering the trigger leaves the tutorial state untouched.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_25.Same == true)
             {
                 // These three run in this order on a match: turn off 50, toggle 56, then toggle
                 // 205. Later steps see the state left by earlier ones.
@@ -154,9 +150,8 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_27 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_27.In(logic_uScriptCon_CompareGameObjects_A_27, logic_uScriptCon_CompareGameObjects_B_27, logic_uScriptCon_CompareGameObjects_CompareByTag_27, logic_uScriptCon_CompareGameObjects_CompareByName_27, logic_uScriptCon_CompareGameObjects_ReportNull_27);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_27.Same;
             // On a match, only node 126 is fired.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_27.Same == true)
             {
                 Relay_In_126();
             }
@@ -181,9 +176,8 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_29 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_29.In(logic_uScriptCon_CompareGameObjects_A_29, logic_uScriptCon_CompareGameObjects_B_29, logic_uScriptCon_CompareGameObjects_CompareByTag_29, logic_uScriptCon_CompareGameObjects_CompareByName_29, logic_uScriptCon_CompareGameObjects_ReportNull_29);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_29.Same;
             // On a match, node 163 fires before node 165.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_29.Same == true)
             {
                 Relay_In_163();
                 Relay_In_165();
@@ -209,9 +203,8 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_31 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.In(logic_uScriptCon_CompareGameObjects_A_31, logic_uScriptCon_CompareGameObjects_B_31, logic_uScriptCon_CompareGameObjects_CompareByTag_31, logic_uScriptCon_CompareGameObjects_CompareByName_31, logic_uScriptCon_CompareGameObjects_ReportNull_31);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Same;
             // On a match, node 132 fires before node 177.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_31.Same == true)
             {
                 Relay_In_132();
                 Relay_In_177();
@@ -237,9 +230,8 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_33 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.In(logic_uScriptCon_CompareGameObjects_A_33, logic_uScriptCon_CompareGameObjects_B_33, logic_uScriptCon_CompareGameObjects_CompareByTag_33, logic_uScriptCon_CompareGameObjects_CompareByName_33, logic_uScriptCon_CompareGameObjects_ReportNull_33);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.Same;
             // On a match, node 128 fires before node 173.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_33.Same == true)
             {
                 Relay_In_128();
                 Relay_In_173();
@@ -265,9 +257,8 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_35 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_35.In(logic_uScriptCon_CompareGameObjects_A_35, logic_uScriptCon_CompareGameObjects_B_35, logic_uScriptCon_CompareGameObjects_CompareByTag_35, logic_uScriptCon_CompareGameObjects_CompareByName_35, logic_uScriptCon_CompareGameObjects_ReportNull_35);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_35.Same;
             // On a match, node 135 fires before node 187.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_35.Same == true)
             {
                 Relay_In_135();
                 Relay_In_187();
@@ -293,8 +284,7 @@ public partial class tutorial : uScriptLogic
             // This enables polling through Relay_DrivenDelay_37. Without it, node 98 would be
             // turned off only if the delay were already finished on this call.
             this.logic_uScriptAct_Delay_DrivenDelay_37 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay == true)
             {
                 Relay_TurnOff_98();
             }
@@ -442,8 +432,7 @@ public partial class tutorial : uScriptLogic
             // This restarts delay 39 with its own duration field, independent of the other delays.
             this.logic_uScriptAct_Delay_uScriptAct_Delay_39.In(logic_uScriptAct_Delay_Duration_39);
             this.logic_uScriptAct_Delay_DrivenDelay_39 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_39.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_39.AfterDelay == true)
             {
                 // After delay 39, node 40 is toggled before node 38 is switched off, so for that
                 // moment both components have been acted on.
@@ -589,8 +578,7 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptAct_Delay_uScriptAct_Delay_41.In(logic_uScriptAct_Delay_Duration_41);
             this.logic_uScriptAct_Delay_DrivenDelay_41 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_41.AfterDelay == true)
             {
                 // Node 40 is switched off before node 42 is toggled. This mirrors the hand-over
                 // after delay 39.
@@ -733,8 +721,7 @@ public partial class tutorial : uScriptLogic
             // Delay 43 ends the chain. Its only effect is turning node 42 off.
             this.logic_uScriptAct_Delay_uScriptAct_Delay_43.In(logic_uScriptAct_Delay_Duration_43);
             this.logic_uScriptAct_Delay_DrivenDelay_43 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_43.AfterDelay == true)
             {
                 Relay_TurnOff_42();
             }
@@ -912,8 +899,7 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptAct_Delay_uScriptAct_Delay_46.In(logic_uScriptAct_Delay_Duration_46);
             this.logic_uScriptAct_Delay_DrivenDelay_46 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_46.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_46.AfterDelay == true)
             {
                 Relay_TurnOff_45();
             }
@@ -957,10 +943,9 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptCon_CompareGameObjects_A_48 = this.local_Player_UnityEngine_GameObject;
             this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48.In(logic_uScriptCon_CompareGameObjects_A_48, logic_uScriptCon_CompareGameObjects_B_48, logic_uScriptCon_CompareGameObjects_CompareByTag_48, logic_uScriptCon_CompareGameObjects_CompareByName_48, logic_uScriptCon_CompareGameObjects_ReportNull_48);
-            bool logicOut = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48.Same;
             // On a match the VillageLoop hint is toggled and TutorialPrompt_03 switches itself off, so
             // the stay events that call this relay stop after the first match.
-            if (logicOut == true)
+            if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_48.Same == true)
             {
                 Relay_Toggle_45();
                 Relay_TurnOff_49();
@@ -1249,8 +1234,7 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptAct_Delay_uScriptAct_Delay_55.In(logic_uScriptAct_Delay_Duration_55);
             this.logic_uScriptAct_Delay_DrivenDelay_55 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_55.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_55.AfterDelay == true)
             {
                 Relay_TurnOff_54();
             }
@@ -1368,8 +1352,7 @@ public partial class tutorial : uScriptLogic
             }
             this.logic_uScriptAct_Delay_uScriptAct_Delay_57.In(logic_uScriptAct_Delay_Duration_57);
             this.logic_uScriptAct_Delay_DrivenDelay_57 = true;
-            bool logicOut = this.logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay;
-            if (logicOut == true)
+            if (this.logic_uScriptAct_Delay_uScriptAct_Delay_57.AfterDelay == true)
             {
                 Relay_TurnOff_56();
             }

@@ -169,8 +169,7 @@ public partial class tutorial : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_60 = true;
             // AfterDelay is read straight after In. If it is already true, the component is
             // switched off on this same call instead of waiting for a later poll.
-            bool logic_uScriptAct_Delay_uScriptAct_Delay_60_AfterDelay_60 = logic_uScriptAct_Delay_uScriptAct_Delay_60.AfterDelay;
-            if (logic_uScriptAct_Delay_uScriptAct_Delay_60_AfterDelay_60) {
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_60.AfterDelay) {
                 // This is the end of the ToggleOut_59 chain. A toggle of component node 59 starts
                 // this delay, and when the delay finishes, that same node's component is turned
                 // off.
@@ -537,8 +536,7 @@ public partial class tutorial : uScriptLogic
             logic_uScriptAct_Delay_DrivenDelay_67 = true;
             // If the delay already reports AfterDelay here, component 63 is turned off at once,
             // and the driven poll is not needed.
-            bool logic_uScriptAct_Delay_uScriptAct_Delay_67_AfterDelay_69 = logic_uScriptAct_Delay_uScriptAct_Delay_67.AfterDelay;
-            if (logic_uScriptAct_Delay_uScriptAct_Delay_67_AfterDelay_69) {
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_67.AfterDelay) {
                 Relay_TurnOff_63();
                 return ;
             }
@@ -574,8 +572,7 @@ public partial class tutorial : uScriptLogic
             logic_uScriptAct_Delay_uScriptAct_Delay_68.In( logic_uScriptAct_Delay_Duration_68 );
             logic_uScriptAct_Delay_DrivenDelay_68 = true;
             // An AfterDelay that is already true switches component 66 off on this same call.
-            bool logic_uScriptAct_Delay_uScriptAct_Delay_68_AfterDelay_70 = logic_uScriptAct_Delay_uScriptAct_Delay_68.AfterDelay;
-            if (logic_uScriptAct_Delay_uScriptAct_Delay_68_AfterDelay_70) {
+            if (logic_uScriptAct_Delay_uScriptAct_Delay_68.AfterDelay) {
                 Relay_TurnOff_66();
                 return ;
             }

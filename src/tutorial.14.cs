@@ -126,8 +126,7 @@ using UnityEngine;
 			   // otherwise only Relay_DrivenDelay_72 can switch it off.
 			   logic_uScriptAct_Delay_uScriptAct_Delay_72.In( logic_uScriptAct_Delay_Duration_72 );
 			   logic_uScriptAct_Delay_DrivenDelay_72 = true;
-					bool logic_uScriptAct_Delay_AfterDelay_72 = logic_uScriptAct_Delay_uScriptAct_Delay_72.AfterDelay;
-					if ( logic_uScriptAct_Delay_AfterDelay_72 )
+					if ( logic_uScriptAct_Delay_uScriptAct_Delay_72.AfterDelay )
 					{
 						Relay_TurnOff_71();
 					}
@@ -181,10 +180,9 @@ using UnityEngine;
 				// keep whatever values their fields hold.
 				logic_uScriptCon_CompareGameObjects_A_78 = local_Player_UnityEngine_GameObject;
 				logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_78.In(logic_uScriptCon_CompareGameObjects_A_78, logic_uScriptCon_CompareGameObjects_B_78, logic_uScriptCon_CompareGameObjects_CompareByTag_78, logic_uScriptCon_CompareGameObjects_CompareByName_78, logic_uScriptCon_CompareGameObjects_ReportNull_78);
-				bool logic_uScriptCon_CompareGameObjects_Same_78 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_78.Same;
 					// Runs only when the comparison reports the two objects as the same; otherwise
 					// this node ends here with nothing switched.
-					if ( logic_uScriptCon_CompareGameObjects_Same_78 )
+					if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_78.Same )
 					{
 						// Component 81 is flipped, not forced off. Then 79, 71 and 54 are turned
 						// off, in that order. Each of these calls counts toward the limit on its
@@ -488,8 +486,7 @@ using UnityEngine;
 			   // so a delay already done switches component 81 off at once.
 			   logic_uScriptAct_Delay_uScriptAct_Delay_82.In( logic_uScriptAct_Delay_Duration_82 );
 			   logic_uScriptAct_Delay_DrivenDelay_82 = true;
-					bool logic_uScriptAct_Delay_AfterDelay_82 = logic_uScriptAct_Delay_uScriptAct_Delay_82.AfterDelay;
-					if ( logic_uScriptAct_Delay_AfterDelay_82 )
+					if ( logic_uScriptAct_Delay_uScriptAct_Delay_82.AfterDelay )
 					{
 						Relay_TurnOff_81();
 					}
@@ -633,8 +630,7 @@ using UnityEngine;
 			   // turns component 89 off in this same call.
 			   logic_uScriptAct_Delay_uScriptAct_Delay_84.In( logic_uScriptAct_Delay_Duration_84 );
 			   logic_uScriptAct_Delay_DrivenDelay_84 = true;
-					bool logic_uScriptAct_Delay_AfterDelay_84 = logic_uScriptAct_Delay_uScriptAct_Delay_84.AfterDelay;
-					if ( logic_uScriptAct_Delay_AfterDelay_84 )
+					if ( logic_uScriptAct_Delay_uScriptAct_Delay_84.AfterDelay )
 					{
 						Relay_TurnOff_89();
 					}
@@ -747,11 +743,10 @@ using UnityEngine;
 				// separate from those of node 78.
 				logic_uScriptCon_CompareGameObjects_A_87 = local_Player_UnityEngine_GameObject;
 				logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_87.In(logic_uScriptCon_CompareGameObjects_A_87, logic_uScriptCon_CompareGameObjects_B_87, logic_uScriptCon_CompareGameObjects_CompareByTag_87, logic_uScriptCon_CompareGameObjects_CompareByName_87, logic_uScriptCon_CompareGameObjects_ReportNull_87);
-				bool logic_uScriptCon_CompareGameObjects_Same_87 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_87.Same;
 					// Component 89 is flipped and object 83 is turned off, in that order, each
 					// counted separately. Relay_Toggle_89 never calls Relay_ToggleOut_89 itself,
 					// so delay 84 is not started from here.
-					if ( logic_uScriptCon_CompareGameObjects_Same_87 )
+					if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_87.Same )
 					{
 						Relay_Toggle_89();
 						Relay_TurnOff_83();

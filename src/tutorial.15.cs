@@ -36,8 +36,7 @@ property_enabled_Detox_ScriptEditor_Parameter_enabled_90_Set_Refresh();
 {
 // Relay_In_92 runs only when the node's SetFalse output reports true. Otherwise the chain ends
 // here.
-bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_91.SetFalse;
-if (test)
+if (logic_uScriptAct_SetBool_uScriptAct_SetBool_91.SetFalse)
 {
 Relay_In_92();
 }
@@ -73,8 +72,7 @@ property_enabled_Detox_ScriptEditor_Parameter_enabled_90_Set_Refresh();
 
 
 {
-bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_91.SetFalse;
-if (test)
+if (logic_uScriptAct_SetBool_uScriptAct_SetBool_91.SetFalse)
 {
 Relay_In_92();
 }
@@ -249,8 +247,7 @@ logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94.In(logic_uScriptCon_Compa
 
 {
 // Only a true scare flag goes on to gate 93. A false flag ends the chain without any action.
-bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94.True;
-if (test)
+if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_94.True)
 {
 Relay_In_93();
 }
@@ -290,8 +287,7 @@ logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_95.In(logic_uS
 
 {
 // Only the Same outcome goes on to Compare Bool 94. A different or missing player stops here.
-bool test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_95.Same;
-if (test)
+if (logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_95.Same)
 {
 Relay_In_94();
 }
@@ -381,8 +377,7 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.TurnOn(logic_uScr
 
 {
 // Whichever of TurnOn, TurnOff or Toggle ran, the Out result decides whether Relay_In_37 fires.
-bool test = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out;
-if (test)
+if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out)
 {
 Relay_In_37();
 }
@@ -412,8 +407,7 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.TurnOff(logic_uSc
 
 
 {
-bool test = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out;
-if (test)
+if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out)
 {
 Relay_In_37();
 }
@@ -443,8 +437,7 @@ logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Toggle(logic_uScr
 
 
 {
-bool test = logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out;
-if (test)
+if (logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_98.Out)
 {
 Relay_In_37();
 }
@@ -680,8 +673,7 @@ logic_uScriptAct_Delay_DrivenDelay_102 = true;
 {
 // AfterDelay is checked at once. Component 99 is turned off here only if the node already reports
 // the delay as done. Otherwise the driven path handles it.
-bool test = logic_uScriptAct_Delay_uScriptAct_Delay_102.AfterDelay;
-if (test)
+if (logic_uScriptAct_Delay_uScriptAct_Delay_102.AfterDelay)
 {
 Relay_TurnOff_99();
 }
@@ -747,8 +739,7 @@ logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.In(logic_uScriptCon_Compar
 {
 // Only a strict GreaterThan result goes on to gate 104. For example, with B at 3, a ghost power of
 // 4 passes, while 3 or 0 stops here.
-bool test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.GreaterThan;
-if (test)
+if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_103.GreaterThan)
 {
 Relay_In_104();
 }

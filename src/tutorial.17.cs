@@ -132,8 +132,7 @@ public partial class tutorial : uScriptLogic
             {
                // Only the True output goes on. A false flag ends the chain here and nothing else
                // is called.
-               var test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_128.True;
-               if ( test == true )
+               if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_128.True == true )
                {
 
 
@@ -283,8 +282,7 @@ public partial class tutorial : uScriptLogic
             // Standard execution methodology.
             {
                // Nothing follows when the flag is false.
-               var test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_132.True;
-               if ( test == true )
+               if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_132.True == true )
                {
 
 
@@ -430,8 +428,7 @@ public partial class tutorial : uScriptLogic
             // Standard execution methodology.
             {
                // A false flag leaves the move behind this comparison unstarted.
-               var test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_135.True;
-               if ( test == true )
+               if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_135.True == true )
                {
 
 
@@ -577,8 +574,7 @@ public partial class tutorial : uScriptLogic
          {
             // The chain goes on only when the rotate node reports Out on this same call. If Out is
             // not set yet, the delay is never reached from here.
-            var test = logic_uScriptAct_Rotate_uScriptAct_Rotate_141.Out;
-            if ( test == true )
+            if ( logic_uScriptAct_Rotate_uScriptAct_Rotate_141.Out == true )
             {
 
 
@@ -625,8 +621,7 @@ public partial class tutorial : uScriptLogic
 
          // Standard execution methodology.
          {
-            var test = logic_uScriptAct_Rotate_uScriptAct_Rotate_142.Out;
-            if ( test == true )
+            if ( logic_uScriptAct_Rotate_uScriptAct_Rotate_142.Out == true )
             {
 
 
@@ -672,8 +667,7 @@ public partial class tutorial : uScriptLogic
          {
             // The check runs right after In, so a delay that is already over (for example a
             // duration of 0) continues within the same call.
-            var test = logic_uScriptAct_Delay_uScriptAct_Delay_143.AfterDelay;
-            if ( test == true )
+            if ( logic_uScriptAct_Delay_uScriptAct_Delay_143.AfterDelay == true )
             {
 
 
@@ -709,8 +703,7 @@ public partial class tutorial : uScriptLogic
          if (logic_uScriptAct_Delay_DrivenDelay_143 && logic_uScriptAct_Delay_uScriptAct_Delay_143.AfterDelay)
          {
             {
-               var test = logic_uScriptAct_Delay_uScriptAct_Delay_143.AfterDelay;
-               if ( test == true )
+               if ( logic_uScriptAct_Delay_uScriptAct_Delay_143.AfterDelay == true )
                {
 
 
@@ -777,8 +770,7 @@ public partial class tutorial : uScriptLogic
 
          // Standard execution methodology.
          {
-            var test = logic_uScriptAct_Delay_uScriptAct_Delay_145.AfterDelay;
-            if ( test == true )
+            if ( logic_uScriptAct_Delay_uScriptAct_Delay_145.AfterDelay == true )
             {
 
 
@@ -809,8 +801,7 @@ public partial class tutorial : uScriptLogic
          if (logic_uScriptAct_Delay_DrivenDelay_145 && logic_uScriptAct_Delay_uScriptAct_Delay_145.AfterDelay)
          {
             {
-               var test = logic_uScriptAct_Delay_uScriptAct_Delay_145.AfterDelay;
-               if ( test == true )
+               if ( logic_uScriptAct_Delay_uScriptAct_Delay_145.AfterDelay == true )
                {
 
 
@@ -907,8 +898,7 @@ public partial class tutorial : uScriptLogic
 
             // Standard execution methodology.
             {
-               var test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.True;
-               if ( test == true )
+               if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_147.True == true )
                {
 
 
@@ -968,8 +958,7 @@ public partial class tutorial : uScriptLogic
          // Standard execution methodology.
          {
             // Only a match goes on. Any other object that enters the zone starts nothing.
-            var test = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_149.Same;
-            if ( test == true )
+            if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_149.Same == true )
             {
 
 
@@ -1174,8 +1163,7 @@ public partial class tutorial : uScriptLogic
                // The comparison is strict. A power exactly equal to the threshold does not reach
                // the gate, for example 10 against a threshold of 10. Equal or lower values end the
                // chain here.
-               var test = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.GreaterThan;
-               if ( test == true )
+               if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_153.GreaterThan == true )
                {
 
 

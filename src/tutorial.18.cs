@@ -22,10 +22,9 @@ public partial class tutorial : uScriptLogic
          // The node must receive the fresh value before True is read on the next line. Reversing
          // the order would test the previous pass's result.
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.In(this.logic_uScriptCon_CompareBool_Bool_156);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.True;
          // Only the True outcome is wired. A false dashing value ends this chain silently, with no
          // else branch and no retry.
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.True == true) {
             this.Relay_In_152();
          }
       }
@@ -49,8 +48,7 @@ public partial class tutorial : uScriptLogic
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161.In(logic_uScriptCon_CompareInt_A_161, logic_uScriptCon_CompareInt_B_161);
          // The test is strictly GreaterThan. A ghost power equal to B does not pass, so with B = 0
          // a power of 0 fails and a power of 1 passes.
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_161.GreaterThan == true) {
             // The node has no other branch. Ghost power at or below B stops here.
             this.Relay_In_164();
          }
@@ -70,8 +68,7 @@ public partial class tutorial : uScriptLogic
          // end at gate 164.
          this.logic_uScriptCon_CompareBool_Bool_163 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_160_Get_Refresh();
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.In(this.logic_uScriptCon_CompareBool_Bool_163);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.True;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_163.True == true) {
             this.Relay_In_161();
          }
       }
@@ -159,8 +156,7 @@ public partial class tutorial : uScriptLogic
          // checked in node 166.
          this.logic_uScriptCon_CompareInt_A_165 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_167_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.In(logic_uScriptCon_CompareInt_A_165, logic_uScriptCon_CompareInt_B_165);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_165.GreaterThan == true) {
             this.Relay_In_166();
          }
       }
@@ -176,8 +172,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptCon_CompareBool_Bool_166 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_159_Get_Refresh();
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_166.In(this.logic_uScriptCon_CompareBool_Bool_166);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_166.True;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_166.True == true) {
             // Second entry into gate 164. The same gate instance is reached from 161 and from 166,
             // so its open or closed state is shared across both paths.
             this.Relay_In_164();
@@ -197,8 +192,7 @@ public partial class tutorial : uScriptLogic
          // hold before gate 172 is reached along this path.
          this.logic_uScriptCon_CompareBool_Bool_169 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_175_Get_Refresh();
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.In(this.logic_uScriptCon_CompareBool_Bool_169);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.True;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_169.True == true) {
             this.Relay_In_172();
          }
       }
@@ -216,8 +210,7 @@ public partial class tutorial : uScriptLogic
          // path.
          this.logic_uScriptCon_CompareInt_A_170 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_171_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170.In(logic_uScriptCon_CompareInt_A_170, logic_uScriptCon_CompareInt_B_170);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_170.GreaterThan == true) {
             this.Relay_In_172();
          }
       }
@@ -301,8 +294,7 @@ public partial class tutorial : uScriptLogic
          // Only a ghost power strictly above B_173 continues to the dashing check in node 169.
          this.logic_uScriptCon_CompareInt_A_173 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_174_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173.In(logic_uScriptCon_CompareInt_A_173, logic_uScriptCon_CompareInt_B_173);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_173.GreaterThan == true) {
             this.Relay_In_169();
          }
       }
@@ -319,8 +311,7 @@ public partial class tutorial : uScriptLogic
          // Dashing is checked here after Compare Int 177 has passed, and success enters gate 179.
          this.logic_uScriptCon_CompareBool_Bool_176 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_182_Get_Refresh();
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.In(this.logic_uScriptCon_CompareBool_Bool_176);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.True;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_176.True == true) {
             this.Relay_In_179();
          }
       }
@@ -336,8 +327,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptCon_CompareInt_A_177 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_178_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177.In(logic_uScriptCon_CompareInt_A_177, logic_uScriptCon_CompareInt_B_177);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_177.GreaterThan == true) {
             this.Relay_In_176();
          }
       }
@@ -420,8 +410,7 @@ public partial class tutorial : uScriptLogic
          // skips the dashing check.
          this.logic_uScriptCon_CompareInt_A_180 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_181_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180.In(logic_uScriptCon_CompareInt_A_180, logic_uScriptCon_CompareInt_B_180);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_180.GreaterThan == true) {
             this.Relay_In_179();
          }
       }
@@ -439,8 +428,7 @@ public partial class tutorial : uScriptLogic
          // dashing is read.
          this.logic_uScriptCon_CompareBool_Bool_183 = this.property_dashing_Detox_ScriptEditor_Parameter_dashing_189_Get_Refresh();
          this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_183.In(this.logic_uScriptCon_CompareBool_Bool_183);
-         bool test_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_183.True;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_183.True == true) {
             this.Relay_In_186();
          }
       }
@@ -457,8 +445,7 @@ public partial class tutorial : uScriptLogic
          // Node 184 enters gate 186 directly on GreaterThan, a second path alongside 187 to 183.
          this.logic_uScriptCon_CompareInt_A_184 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_185_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184.In(logic_uScriptCon_CompareInt_A_184, logic_uScriptCon_CompareInt_B_184);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_184.GreaterThan == true) {
             this.Relay_In_186();
          }
       }
@@ -539,8 +526,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptCon_CompareInt_A_187 = this.property_ghostPower_Detox_ScriptEditor_Parameter_ghostPower_188_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187.In(logic_uScriptCon_CompareInt_A_187, logic_uScriptCon_CompareInt_B_187);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187.GreaterThan;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_187.GreaterThan == true) {
             this.Relay_In_183();
          }
       }
@@ -660,8 +646,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptAct_Delay_uScriptAct_Delay_193.In(logic_uScriptAct_Delay_Duration_193);
          this.logic_uScriptAct_Delay_DrivenDelay_193 = true;
-         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay;
-         if (test_0 == true) {
+         if (this.logic_uScriptAct_Delay_uScriptAct_Delay_193.AfterDelay == true) {
             this.Relay_TurnOff_192();
          }
       }
@@ -774,8 +759,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptCon_CompareInt_A_198 = this.property_scareEventCount_Detox_ScriptEditor_Parameter_scareEventCount_197_Get_Refresh();
          this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.In(logic_uScriptCon_CompareInt_A_198, logic_uScriptCon_CompareInt_B_198);
-         bool test_0 = this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.EqualTo;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareInt_uScriptCon_CompareInt_198.EqualTo == true) {
             this.Relay_TurnOn_199();
          }
       }
@@ -849,8 +833,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptAct_Delay_uScriptAct_Delay_200.In(logic_uScriptAct_Delay_Duration_200);
          this.logic_uScriptAct_Delay_DrivenDelay_200 = true;
-         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_200.AfterDelay;
-         if (test_0 == true) {
+         if (this.logic_uScriptAct_Delay_uScriptAct_Delay_200.AfterDelay == true) {
             this.Relay_TurnOff_199();
          }
       }
@@ -1236,8 +1219,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptCon_CompareGameObjects_A_211 = this.local_Player_UnityEngine_GameObject;
          this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.In(logic_uScriptCon_CompareGameObjects_A_211, logic_uScriptCon_CompareGameObjects_B_211, logic_uScriptCon_CompareGameObjects_CompareByTag_211, logic_uScriptCon_CompareGameObjects_CompareByName_211, logic_uScriptCon_CompareGameObjects_ReportNull_211);
-         bool test_0 = this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.Same;
-         if (test_0 == true) {
+         if (this.logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_211.Same == true) {
             this.Relay_Toggle_210();
             this.Relay_TurnOff_213();
          }
@@ -1258,8 +1240,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptAct_Delay_uScriptAct_Delay_212.In(logic_uScriptAct_Delay_Duration_212);
          this.logic_uScriptAct_Delay_DrivenDelay_212 = true;
-         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_212.AfterDelay;
-         if (test_0 == true) {
+         if (this.logic_uScriptAct_Delay_uScriptAct_Delay_212.AfterDelay == true) {
             this.Relay_TurnOff_218();
             this.Relay_TurnOn_215();
          }
@@ -1427,8 +1408,7 @@ public partial class tutorial : uScriptLogic
          }
          this.logic_uScriptAct_Delay_uScriptAct_Delay_216.In(logic_uScriptAct_Delay_Duration_216);
          this.logic_uScriptAct_Delay_DrivenDelay_216 = true;
-         bool test_0 = this.logic_uScriptAct_Delay_uScriptAct_Delay_216.AfterDelay;
-         if (test_0 == true) {
+         if (this.logic_uScriptAct_Delay_uScriptAct_Delay_216.AfterDelay == true) {
             this.Relay_TurnOff_210();
             this.Relay_Toggle_218();
          }
